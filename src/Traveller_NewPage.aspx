@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/TransportMod/TransportSubSiteMaster.master"
-    AutoEventWireup="true" CodeFile="Traveller_NewPage.aspx.cs" Inherits="Default6" %>
+    AutoEventWireup="true" CodeBehind="Traveller_NewPage.aspx.cs" Inherits="Default6" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 <%@ Register Src="~/Usercontrols/PrintMaster.ascx" TagName="printmaster" TagPrefix="uc1" %>

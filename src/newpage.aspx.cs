@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using Gios.Pdf;
+using DravanoDataAccess;
 using System.Drawing;
 using System.Data.OleDb;
 using System.Drawing.Imaging;

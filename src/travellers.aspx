@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/TransportMod/TransportSubSiteMaster.master"
-    AutoEventWireup="true" CodeFile="travellers.aspx.cs" Inherits="travellers" EnableEventValidation="false"
+    AutoEventWireup="true" CodeBehind="travellers.aspx.cs" Inherits="travellers" EnableEventValidation="false"
     MaintainScrollPositionOnPostBack="true" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
@@ -90,6 +90,7 @@
                 <td>
                     <asp:DropDownList ID="ddlpagecount" runat="server" AutoPostBack="True" Visible="False"
                         Font-Names="Book Antiqua" Font-Size="Medium" Font-Bold="True" OnSelectedIndexChanged="ddlpagecount_SelectedIndexChanged">
+                        <asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem><asp:ListItem>4</asp:ListItem>
                     </asp:DropDownList>
                 </td>
             </tr>
@@ -124,7 +125,7 @@
                     <ContentTemplate>
                     <FarPoint:FpSpread ID="FpSpread1" runat="server" BorderColor="Black" BorderStyle="Solid"
                         BorderWidth="1px" Width="700px" Style="border: 1px solid Black; direction: ltr;
-                        overflow: hidden; width: 700px; left: 50px; overflow: hidden;">
+                        overflow: hidden; width: 700px; left: 50px;">
                         <CommandBar BackColor="Control" ButtonFaceColor="Control" ButtonHighlightColor="ControlLightLight"
                             ButtonShadowColor="ControlDark" ButtonType="PushButton">
                         </CommandBar>

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
+using DravanoDataAccess;
 using FarPoint.Web.Spread;
 using System.Drawing;
 using System.Web.Services;

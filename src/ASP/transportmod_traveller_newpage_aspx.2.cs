@@ -32,6 +32,98 @@ namespace ASP {
         
         #line hidden
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control29() {
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control30(@__ctrl.Cells);
+            return @__ctrl;
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control30(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1;
+            @__ctrl1 = this.__BuildControl__control31();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl2;
+            @__ctrl2 = this.__BuildControl__control32();
+            __ctrl.Add(@__ctrl2);
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control31() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        Footer1\r\n                                    "));
+            return @__ctrl;
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtfoot0() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtfoot0 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtfoot0";
+            @__ctrl.CssClass = "textbox textbox1 txtheight5";
+            return @__ctrl;
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control32() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            System.Web.UI.WebControls.TextBox __ctrl1;
+            @__ctrl1 = this.__BuildControltxtfoot0();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            return @__ctrl;
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control35() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        Footer2\r\n                                    "));
+            return @__ctrl;
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtfoot1() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtfoot1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtfoot1";
+            @__ctrl.CssClass = "textbox textbox1 txtheight5";
+            return @__ctrl;
+        }
+
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control36() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            System.Web.UI.WebControls.TextBox __ctrl1;
+            @__ctrl1 = this.__BuildControltxtfoot1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control33() {
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl;
             __ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();

@@ -6,7 +6,7 @@ using AjaxControlToolkit;
 
 namespace ASP
 {
-    public partial class transportmod_traveller_newpage_aspx : global::Default6, System.Web.IHttpHandler
+    public partial class transportmod_traveller_newpage_aspx : global::Default6, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState
     {
         private CheckBox __BuildControlchkbatch()
         {
@@ -449,6 +449,478 @@ namespace ASP
             label.Font.Size = FontUnit.Medium;
             label.Attributes["Style"] = "top: 269px; left: 480px;";
             return label;
+        }
+
+        public transportmod_traveller_newpage_aspx()
+        {
+            AppRelativeVirtualPath = "~/TransportMod/Traveller_NewPage.aspx";
+        }
+
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            __BuildControlTree(this);
+        }
+
+        private void __BuildControlTree(transportmod_traveller_newpage_aspx page)
+        {
+            page.Title = "";
+            page.MasterPageFile = "~/TransportMod/TransportSubSiteMaster.master";
+            AddContentTemplate("head", new CompiledTemplateBuilder(__BuildControlContent1));
+            AddContentTemplate("MainContent", new CompiledTemplateBuilder(__BuildControlContent2));
+        }
+
+        private void __BuildControlContent1(Control container)
+        {
+            container.Controls.Add(new LiteralControl("\r\n    <link href=\"~/Styles/css/Registration.css\" rel=\"stylesheet\" type=\"text/css\" />\r\n    <link href=\"~/Styles/css/Commoncss.css\" rel=\"Stylesheet\" type=\"text/css\" />\r\n    <link href=\"~/Styles/css/Style.css\" rel=\"Stylesheet\" type=\"text/css\" />\r\n"));
+        }
+
+        private void __RenderContent2(HtmlTextWriter writer, Control container)
+        {
+            foreach (Control child in container.Controls)
+                child.RenderControl(writer);
+        }
+
+        private ToolkitScriptManager __BuildControlToolkitScriptManager1()
+        {
+            ToolkitScriptManager manager = new ToolkitScriptManager();
+            ToolkitScriptManager1 = manager;
+            manager.ID = "ToolkitScriptManager1";
+            return manager;
+        }
+
+        private Label __BuildControllblMainError()
+        {
+            Label label = new Label();
+            lblMainError = label;
+            label.ID = "lblMainError";
+            label.CssClass = "font";
+            label.ForeColor = Color.Red;
+            return label;
+        }
+
+        private Label __BuildControllblerrordate()
+        {
+            Label label = new Label();
+            lblerrordate = label;
+            label.ID = "lblerrordate";
+            label.ForeColor = Color.Red;
+            label.Text = "";
+            label.Font.Names = new string[] { "MS Sans Serif" };
+            label.Font.Size = FontUnit.Point(5);
+            label.Visible = false;
+            return label;
+        }
+
+        private Label __BuildControlLabel16()
+        {
+            Label label = new Label();
+            Label16 = label;
+            label.ID = "Label16";
+            label.Font.Bold = true;
+            label.CssClass = "font";
+            label.Text = "College";
+            return label;
+        }
+
+        private TextBox __BuildControltxtclg()
+        {
+            TextBox textBox = new TextBox();
+            txtclg = textBox;
+            textBox.ID = "txtclg";
+            textBox.Height = Unit.Pixel(20);
+            textBox.CssClass = "Dropdown_Txt_Box";
+            textBox.ReadOnly = true;
+            textBox.Width = Unit.Pixel(160);
+            textBox.Font.Bold = true;
+            textBox.Font.Names = new string[] { "Book Antiqua" };
+            textBox.Font.Size = FontUnit.Medium;
+            textBox.Text = "---Select---";
+            return textBox;
+        }
+
+        private CheckBox __BuildControlcbclg()
+        {
+            CheckBox checkBox = new CheckBox();
+            cbclg = checkBox;
+            checkBox.ID = "cbclg";
+            checkBox.Font.Bold = true;
+            checkBox.Font.Names = new string[] { "Book Antiqua" };
+            checkBox.Font.Size = FontUnit.Medium;
+            checkBox.Text = "Select All";
+            checkBox.AutoPostBack = true;
+            checkBox.CheckedChanged += new EventHandler(cbclg_CheckedChanged);
+            return checkBox;
+        }
+
+        private CheckBoxList __BuildControlcblclg()
+        {
+            CheckBoxList checkList = new CheckBoxList();
+            cblclg = checkList;
+            checkList.ID = "cblclg";
+            checkList.Font.Size = FontUnit.Medium;
+            checkList.AutoPostBack = true;
+            checkList.Font.Bold = true;
+            checkList.Font.Names = new string[] { "Book Antiqua" };
+            checkList.SelectedIndexChanged += new EventHandler(cblclg_SelectedIndexChanged);
+            return checkList;
+        }
+
+        private Panel __BuildControlPanel4()
+        {
+            Panel panel = new Panel();
+            Panel4 = panel;
+            panel.ID = "Panel4";
+            panel.Width = Unit.Pixel(280);
+            panel.CssClass = "multxtpanel multxtpanleheight";
+            panel.Controls.Add(__BuildControlcbclg());
+            panel.Controls.Add(__BuildControlcblclg());
+            return panel;
+        }
+
+        private PopupControlExtender __BuildControlPopupControlExtender5()
+        {
+            PopupControlExtender extender = new PopupControlExtender();
+            PopupControlExtender5 = extender;
+            extender.ID = "PopupControlExtender5";
+            extender.TargetControlID = "txtclg";
+            extender.PopupControlID = "Panel4";
+            extender.Position = PopupControlPopupPosition.Bottom;
+            return extender;
+        }
+
+        private void BuildCollegeTemplate(Control container)
+        {
+            container.Controls.Add(__BuildControltxtclg());
+            container.Controls.Add(__BuildControlPanel4());
+            container.Controls.Add(__BuildControlPopupControlExtender5());
+        }
+
+        private UpdatePanel __BuildControlUpdatePanel5()
+        {
+            UpdatePanel updatePanel = new UpdatePanel();
+            UpdatePanel5 = updatePanel;
+            updatePanel.ContentTemplate = new CompiledTemplateBuilder(BuildCollegeTemplate);
+            updatePanel.ID = "UpdatePanel5";
+            return updatePanel;
+        }
+
+        private Label __BuildControllblroute()
+        {
+            Label label = new Label();
+            lblroute = label;
+            label.ID = "lblroute";
+            label.Font.Bold = true;
+            label.CssClass = "font";
+            label.Text = "Route ID";
+            label.Width = Unit.Pixel(90);
+            return label;
+        }
+
+        /// <summary>The read-only box, the panel with Select All and the list, and the popup, as the markup's filters have them.</summary>
+        private void BuildFilterTemplate(Control container, TextBox textBox, Panel panel, CheckBox checkBox, CheckBoxList checkList, PopupControlExtender extender)
+        {
+            textBox.Height = Unit.Pixel(20);
+            textBox.CssClass = "Dropdown_Txt_Box";
+            textBox.ReadOnly = true;
+            textBox.Attributes["Style"] = "height: 20px; width: 100px; font-family: 'Book Antiqua'";
+            textBox.Font.Bold = true;
+            textBox.Font.Names = new string[] { "Book Antiqua" };
+            textBox.Font.Size = FontUnit.Medium;
+            textBox.Text = "-- Select--";
+            panel.CssClass = "multxtpanel";
+            panel.Attributes["Style"] = "width: 123px;";
+            panel.Height = Unit.Pixel(250);
+            checkBox.Text = "Select All";
+            checkBox.AutoPostBack = true;
+            checkList.AutoPostBack = true;
+            panel.Controls.Add(checkBox);
+            panel.Controls.Add(checkList);
+            extender.TargetControlID = textBox.ID;
+            extender.PopupControlID = panel.ID;
+            extender.Position = PopupControlPopupPosition.Bottom;
+            container.Controls.Add(textBox);
+            container.Controls.Add(panel);
+            container.Controls.Add(extender);
+        }
+
+        private void BuildRouteTemplate(Control container)
+        {
+            txt_routeview = new TextBox { ID = "txt_routeview" };
+            Panel6 = new Panel { ID = "Panel6" };
+            cb_routeview = new CheckBox { ID = "cb_routeview" };
+            cb_routeview.CheckedChanged += new EventHandler(cb_routeview_checkedchanged);
+            cbl_routeview = new CheckBoxList { ID = "cbl_routeview" };
+            cbl_routeview.SelectedIndexChanged += new EventHandler(cbl_routeview_SelectedIndexChanged);
+            PopupControlExtender8 = new PopupControlExtender { ID = "PopupControlExtender8" };
+            BuildFilterTemplate(container, txt_routeview, Panel6, cb_routeview, cbl_routeview, PopupControlExtender8);
+        }
+
+        private UpdatePanel __BuildControlUpdatePanel9()
+        {
+            UpdatePanel updatePanel = new UpdatePanel();
+            UpdatePanel9 = updatePanel;
+            updatePanel.ContentTemplate = new CompiledTemplateBuilder(BuildRouteTemplate);
+            updatePanel.ID = "UpdatePanel9";
+            return updatePanel;
+        }
+
+        private Label __BuildControllbltypeview()
+        {
+            Label label = new Label();
+            lbltypeview = label;
+            label.ID = "lbltypeview";
+            label.Font.Bold = true;
+            label.CssClass = "font";
+            label.Text = "Vehicle ID";
+            label.Width = Unit.Pixel(100);
+            return label;
+        }
+
+        private void BuildVehicleTemplate(Control container)
+        {
+            txt_vehicletype = new TextBox { ID = "txt_vehicletype" };
+            Panel5 = new Panel { ID = "Panel5" };
+            cb_vehicletype = new CheckBox { ID = "cb_vehicletype" };
+            cb_vehicletype.CheckedChanged += new EventHandler(cb_vehicletype_checkedchanged);
+            cbl_vehicletype = new CheckBoxList { ID = "cbl_vehicletype" };
+            cbl_vehicletype.SelectedIndexChanged += new EventHandler(cbl_vehicletype_SelectedIndexChanged);
+            PopupControlExtender7 = new PopupControlExtender { ID = "PopupControlExtender7" };
+            BuildFilterTemplate(container, txt_vehicletype, Panel5, cb_vehicletype, cbl_vehicletype, PopupControlExtender7);
+        }
+
+        private UpdatePanel __BuildControlUpdatePanel8()
+        {
+            UpdatePanel updatePanel = new UpdatePanel();
+            UpdatePanel8 = updatePanel;
+            updatePanel.ContentTemplate = new CompiledTemplateBuilder(BuildVehicleTemplate);
+            updatePanel.ID = "UpdatePanel8";
+            return updatePanel;
+        }
+
+        private Label __BuildControllblstage()
+        {
+            Label label = new Label();
+            lblstage = label;
+            label.ID = "lblstage";
+            label.Font.Bold = true;
+            label.CssClass = "font";
+            label.Text = "Stage";
+            return label;
+        }
+
+        private void BuildStageTemplate(Control container)
+        {
+            txt_stage = new TextBox { ID = "txt_stage" };
+            Panel7 = new Panel { ID = "Panel7" };
+            cb_stage = new CheckBox { ID = "cb_stage" };
+            cb_stage.CheckedChanged += new EventHandler(cb_stage_checkedchanged);
+            cbl_stage = new CheckBoxList { ID = "cbl_stage" };
+            cbl_stage.SelectedIndexChanged += new EventHandler(cbl_stage_SelectedIndexChanged);
+            PopupControlExtender18 = new PopupControlExtender { ID = "PopupControlExtender18" };
+            BuildFilterTemplate(container, txt_stage, Panel7, cb_stage, cbl_stage, PopupControlExtender18);
+        }
+
+        private UpdatePanel __BuildControlUpdatePanel7()
+        {
+            UpdatePanel updatePanel = new UpdatePanel();
+            UpdatePanel7 = updatePanel;
+            updatePanel.ContentTemplate = new CompiledTemplateBuilder(BuildStageTemplate);
+            updatePanel.ID = "UpdatePanel7";
+            return updatePanel;
+        }
+
+        private Label __BuildControlLabel7()
+        {
+            Label label = new Label();
+            Label7 = label;
+            label.ID = "Label7";
+            label.Text = "Batch";
+            label.Width = Unit.Pixel(100);
+            label.Font.Bold = true;
+            label.ForeColor = Color.Black;
+            label.Font.Size = FontUnit.Medium;
+            label.Font.Names = new string[] { "Book Antiqua" };
+            return label;
+        }
+
+        private TextBox __BuildControltxtbatch()
+        {
+            TextBox textBox = new TextBox();
+            txtbatch = textBox;
+            textBox.ID = "txtbatch";
+            textBox.Height = Unit.Pixel(20);
+            textBox.CssClass = "Dropdown_Txt_Box";
+            textBox.ReadOnly = true;
+            textBox.Width = Unit.Pixel(100);
+            textBox.Font.Bold = true;
+            textBox.Font.Names = new string[] { "Book Antiqua" };
+            textBox.Font.Size = FontUnit.Medium;
+            textBox.Text = "---Select---";
+            return textBox;
+        }
+
+        /// <summary>The Department cell's panel; no filter of the page reads a department, so it holds nothing.</summary>
+        private UpdatePanel __BuildControlUpdatePanel4()
+        {
+            UpdatePanel updatePanel = new UpdatePanel();
+            UpdatePanel4 = updatePanel;
+            updatePanel.ID = "UpdatePanel4";
+            return updatePanel;
+        }
+
+        private CheckBox __BuildControlcbcancel()
+        {
+            CheckBox checkBox = new CheckBox();
+            cbcancel = checkBox;
+            checkBox.ID = "cbcancel";
+            return checkBox;
+        }
+
+        private Label __BuildControlLabel17()
+        {
+            Label label = new Label();
+            Label17 = label;
+            label.ID = "Label17";
+            label.Text = "Page";
+            label.Font.Bold = true;
+            label.Font.Names = new string[] { "Book Antiqua" };
+            label.Font.Size = FontUnit.Medium;
+            return label;
+        }
+
+        private TextBox __BuildControlTxt_PageNo()
+        {
+            TextBox textBox = new TextBox();
+            Txt_PageNo = textBox;
+            textBox.ID = "Txt_PageNo";
+            textBox.Width = Unit.Pixel(40);
+            textBox.AutoPostBack = true;
+            textBox.TextChanged += new EventHandler(Txt_PageNo_TextChanged);
+            return textBox;
+        }
+
+        private Label __BuildControllblpge()
+        {
+            Label label = new Label();
+            lblpge = label;
+            label.ID = "lblpge";
+            label.ForeColor = Color.Red;
+            return label;
+        }
+
+        private Button __BuildControlbtn_Previous()
+        {
+            Button button = new Button();
+            btn_Previous = button;
+            button.ID = "btn_Previous";
+            button.Text = "<";
+            button.Click += new EventHandler(btn_Previous_Click);
+            return button;
+        }
+
+        private DropDownList __BuildControlddl_Txt_PageNo()
+        {
+            DropDownList list = new DropDownList();
+            ddl_Txt_PageNo = list;
+            list.ID = "ddl_Txt_PageNo";
+            list.AutoPostBack = true;
+            list.SelectedIndexChanged += new EventHandler(ddl_Txt_PageNo_SelectedIndexChanged);
+            return list;
+        }
+
+        private Button __BuildControlbtn_Next()
+        {
+            Button button = new Button();
+            btn_Next = button;
+            button.ID = "btn_Next";
+            button.Text = ">";
+            button.Click += new EventHandler(btn_Next_Click);
+            return button;
+        }
+
+        private Button __BuildControlbtnMainGo()
+        {
+            Button button = new Button();
+            btnMainGo = button;
+            button.ID = "btnMainGo";
+            button.Text = "Go";
+            button.Font.Bold = true;
+            button.Font.Names = new string[] { "Book Antiqua" };
+            button.Font.Size = FontUnit.Medium;
+            button.Click += new EventHandler(btnMainGo_Click);
+            return button;
+        }
+
+        private void BuildGoTemplate(Control container)
+        {
+            container.Controls.Add(__BuildControlbtnMainGo());
+        }
+
+        private UpdatePanel __BuildControlbtngoUpdatePanel()
+        {
+            UpdatePanel updatePanel = new UpdatePanel();
+            btngoUpdatePanel = updatePanel;
+            updatePanel.ContentTemplate = new CompiledTemplateBuilder(BuildGoTemplate);
+            updatePanel.ID = "btngoUpdatePanel";
+            return updatePanel;
+        }
+
+        private Button __BuildControlbtnAdd()
+        {
+            Button button = new Button();
+            btnAdd = button;
+            button.ID = "btnAdd";
+            button.Text = "Add";
+            button.Font.Bold = true;
+            button.Font.Names = new string[] { "Book Antiqua" };
+            button.Font.Size = FontUnit.Medium;
+            button.Click += new EventHandler(btnAdd_Click);
+            return button;
+        }
+
+        private Panel __BuildControlPanel3()
+        {
+            Panel panel = new Panel();
+            Panel3 = panel;
+            panel.ID = "Panel3";
+            return panel;
+        }
+
+        private Label __BuildControllblerrmainapp()
+        {
+            Label label = new Label();
+            lblerrmainapp = label;
+            label.ID = "lblerrmainapp";
+            label.ForeColor = Color.Red;
+            label.Font.Bold = true;
+            label.Font.Size = FontUnit.Medium;
+            label.Visible = false;
+            return label;
+        }
+
+        /// <summary>The header-settings overlay, shaped like popfooter: hidden until lb_header opens it.</summary>
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpopheader()
+        {
+            System.Web.UI.HtmlControls.HtmlGenericControl div = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            popheader = div;
+            div.ID = "popheader";
+            div.Visible = false;
+            div.Attributes["style"] = "height: 50em; z-index: 1000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0;\r\n                    left: 0;";
+            return div;
+        }
+
+        private ImageButton __BuildControlImageButton1()
+        {
+            ImageButton imageButton = new ImageButton();
+            ImageButton1 = imageButton;
+            imageButton.ID = "ImageButton1";
+            imageButton.ImageUrl = "~/images/close.png";
+            imageButton.AlternateText = "Close";
+            imageButton.Width = Unit.Pixel(40);
+            imageButton.Height = Unit.Pixel(40);
+            imageButton.Click += new ImageClickEventHandler(btnexitfoot_Click);
+            return imageButton;
         }
     }
 }

@@ -1,0 +1,22 @@
+-- The transport module's tables: the columns that its SQL names, in their plainest types.
+create table collinfo (college_code text, collname text);
+create table Vehicle_Details (Vehicle_ID text);
+create table TransportRouteInfo (Route text, RouteVehicle text, VehicleType text, VehNum text, Stage_Name text);
+create table coltext (redrptname text, columnfield text, reportflag text);
+create table Registration (App_No text, course_id integer, Batch_Year text);
+create table Degree (Degree_Code integer, College_Code text, Course_Name text, Dept_Name text);
+create table Staff (Staff_Code text, Staff_Name text, Dept_Name text, Desig_Name text, College_Code text);
+create table Fee_Category (Fee_Code integer, Fee_Name text, Fee_Amount real);
+create table Master_Settings (settings text, value text);
+create table CO_MasterValues (QualifyPhoto_Path text);
+create table StdPhoto (app_no text, file_name text, convert_file integer, PhotoFileRef text, PhotoServerFolderPath text,
+    uploaded_Date text, degree_code text, AppFromName text, AppFromView text, AppFromCode text);
+create table header_setting (HeaderName text, University_Code text);
+-- SQLite's column names ignore case, so style_bold and Style_Bold are one column here.
+create table Print_Master_Setting (Company_Code text, table_header_color text, style1 text, size text,
+    falignment text, alignment text, Header_Color text, style text, size1 text, style_bold1 text, Caption text, tag text,
+    Align text, Style_Name text, Style_Font text, Style_Size text, Style_Bold text, falign text, Print text);
+create table headermasterSettingsTransPort (Sno integer primary key, issueType text, issueTypeno text, passType text,
+    frdate text, todate text, serialnoStaff text, routeNo text);
+create table printmaster_setting_transportSettings (Hmasterfk text, routeId text, busno text, intime text, outtime text);
+create table Print_Stuffincharge (Stuff_Code text, Description text, Collegecode text, ModeratorClosed text, ModeratorClosedDate text);

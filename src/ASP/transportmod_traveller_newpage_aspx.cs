@@ -465,6 +465,7 @@ namespace ASP
         private void __BuildControlTree(transportmod_traveller_newpage_aspx page)
         {
             page.Title = "";
+            page.EnableEventValidation = ((System.Web.Configuration.PagesSection)System.Web.Configuration.WebConfigurationManager.GetSection("system.web/pages")).EnableEventValidation;
             page.MasterPageFile = "~/TransportMod/TransportSubSiteMaster.master";
             AddContentTemplate("head", new CompiledTemplateBuilder(__BuildControlContent1));
             AddContentTemplate("MainContent", new CompiledTemplateBuilder(__BuildControlContent2));

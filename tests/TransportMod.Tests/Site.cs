@@ -111,7 +111,7 @@ namespace TransportMod.Tests
             Response = client.SendAsync(request).Result;
             url = Response.RequestMessage.RequestUri.PathAndQuery;
             Html = WebUtility.HtmlDecode(Response.Content.ReadAsStringAsync().Result);
-            Assert.DoesNotContain("Server Error", Html);
+            Assert.True(Response.IsSuccessStatusCode, Html);
         }
 
         /// <summary>The full name of the form field whose id ends in the given one.</summary>

@@ -390,6 +390,25 @@ public partial class Default6 : System.Web.UI.Page
         }
         return (string[])dbnames.ToArray(typeof(string));
     }
+
+    // The print-master control's web methods, reached through the page that holds it, as page methods are.
+    [WebMethod]
+    public static string[] GetServer()
+    {
+        return Usercontrols_PrintMaster.GetServer();
+    }
+
+    [WebMethod]
+    public static string[] GetUPLOADMODE()
+    {
+        return Usercontrols_PrintMaster.GetUPLOADMODE();
+    }
+
+    [WebMethod]
+    public static string SaveFile(string str, string fname, string div, string val, string ftype, string dt, string deptid, string filename)
+    {
+        return Usercontrols_PrintMaster.SaveFile(str, fname, div, val, ftype, dt, deptid, filename);
+    }
     protected void Txt_PageNo_TextChanged(object sender, EventArgs e)
     {
     }

@@ -487,6 +487,7 @@ namespace ASP
             ToolkitScriptManager manager = new ToolkitScriptManager();
             ToolkitScriptManager1 = manager;
             manager.ID = "ToolkitScriptManager1";
+            manager.EnablePageMethods = true;
             return manager;
         }
 

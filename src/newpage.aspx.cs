@@ -28,7 +28,7 @@ public partial class Default6 : System.Web.UI.Page
     string sql = string.Empty;
     string query;
     string sqlquery;
-    DataSet ds;
+    DataSet ds = new DataSet();
     DataSet ds1;
     DataSet ds2;
     DataSet dsprint;
@@ -465,6 +465,8 @@ public partial class Default6 : System.Web.UI.Page
 
     protected void btnAdd_Click(object sender, EventArgs e)
     {
+        ClearEntry();
+        ShowEntry();
         if (staffdiciplinecode.SelectedIndex > 0)
         {
             Button.Enabled = false;

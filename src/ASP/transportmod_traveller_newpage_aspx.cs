@@ -901,7 +901,27 @@ namespace ASP
             return label;
         }
 
-        /// <summary>The header-settings overlay, shaped like popfooter: hidden until lb_header opens it.</summary>
+        private static void AddCaption(Control container, string caption)
+        {
+            container.Controls.Add(new LiteralControl("\r\n                            " + caption + "\r\n                            "));
+        }
+
+        private static Button BuildSettingsButton(string id, string text, EventHandler click)
+        {
+            Button button = new Button();
+            button.ID = id;
+            button.CssClass = "textbox textbox1 btn2";
+            button.Text = text;
+            button.Click += click;
+            return button;
+        }
+
+        /// <summary>
+        /// The header-settings overlay, shaped like popfooter: the print header (college, header
+        /// name, the list's column captions in Fpgrid) with Save and Save and Exit, then the
+        /// transport pass settings (issue type, numbers, pass type, dates, route and its buses in
+        /// FpBus, the staff in charge) with their Save, and the alert that those saves show.
+        /// </summary>
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpopheader()
         {
             System.Web.UI.HtmlControls.HtmlGenericControl div = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
@@ -909,6 +929,66 @@ namespace ASP
             div.ID = "popheader";
             div.Visible = false;
             div.Attributes["style"] = "height: 50em; z-index: 1000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0;\r\n                    left: 0;";
+            System.Web.UI.HtmlControls.HtmlGenericControl box = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            box.Attributes["style"] = "background-color: White; width: 900px; margin: 20px auto; border: 5px solid #0CA6CA; border-radius: 10px; padding: 10px;";
+            div.Controls.Add(box);
+            AddCaption(box, "<center><b>Header Settings</b></center>");
+            pnl = new Panel { ID = "pnl" };
+            AddCaption(pnl, "College");
+            ddl_collegename = new DropDownList { ID = "ddl_collegename" };
+            pnl.Controls.Add(ddl_collegename);
+            AddCaption(pnl, "Header Name");
+            txt_Headname = new TextBox { ID = "txt_Headname", Width = Unit.Pixel(400) };
+            pnl.Controls.Add(txt_Headname);
+            box.Controls.Add(pnl);
+            Fpgrid = new FarPoint.Web.Spread.FpSpread { ID = "Fpgrid" };
+            Fpgrid.Sheets.Add(new FarPoint.Web.Spread.SheetView { SheetName = "Sheet1" });
+            box.Controls.Add(Fpgrid);
+            Button = BuildSettingsButton("Button", "Save", btn_saveset_Click);
+            box.Controls.Add(Button);
+            btnsetexit = BuildSettingsButton("btnsetexit", "Save and Exit", btnsaveexit_Click);
+            box.Controls.Add(btnsetexit);
+            box.Controls.Add(BuildSettingsButton("btnexithead", "Exit", btnexithead_Click));
+            AddCaption(box, "<hr /><b>Transport Pass Settings</b><br />Issue Type");
+            ddlIssueType = new DropDownList { ID = "ddlIssueType" };
+            box.Controls.Add(ddlIssueType);
+            AddCaption(box, "Issue No");
+            ddlIssueTypeNo = new DropDownList { ID = "ddlIssueTypeNo" };
+            box.Controls.Add(ddlIssueTypeNo);
+            AddCaption(box, "Pass Type");
+            ddlPassType = new DropDownList { ID = "ddlPassType" };
+            box.Controls.Add(ddlPassType);
+            AddCaption(box, "<br />From (dd/mm/yyyy)");
+            txt_Frommonth = new TextBox { ID = "txt_Frommonth" };
+            box.Controls.Add(txt_Frommonth);
+            AddCaption(box, "To");
+            txt_tomonth = new TextBox { ID = "txt_tomonth" };
+            box.Controls.Add(txt_tomonth);
+            AddCaption(box, "Route");
+            ddlRoute = new DropDownList { ID = "ddlRoute", AutoPostBack = true };
+            ddlRoute.SelectedIndexChanged += new EventHandler(ddlRoute_SelectedIndexChanged);
+            box.Controls.Add(ddlRoute);
+            AddCaption(box, "<br />Staff In Charge");
+            staffdiciplinecode = new DropDownList { ID = "staffdiciplinecode" };
+            box.Controls.Add(staffdiciplinecode);
+            box.Controls.Add(BuildSettingsButton("btnstaffupdate", "+", btnstaffupdate_Click));
+            divstaffdisciCode = new System.Web.UI.HtmlControls.HtmlGenericControl("div") { ID = "divstaffdisciCode", Visible = false };
+            AddCaption(divstaffdisciCode, "Code");
+            staffdiciplinetext = new TextBox { ID = "staffdiciplinetext" };
+            divstaffdisciCode.Controls.Add(staffdiciplinetext);
+            AddCaption(divstaffdisciCode, "Staff");
+            ddlstaff = new DropDownList { ID = "ddlstaff" };
+            divstaffdisciCode.Controls.Add(ddlstaff);
+            box.Controls.Add(divstaffdisciCode);
+            FpBus = new FarPoint.Web.Spread.FpSpread { ID = "FpBus", Visible = false };
+            FpBus.Sheets.Add(new FarPoint.Web.Spread.SheetView { SheetName = "Sheet1" });
+            box.Controls.Add(FpBus);
+            box.Controls.Add(BuildSettingsButton("btnSave", "Save Pass Settings", btnSave_Click1));
+            alertpopwindow = new System.Web.UI.HtmlControls.HtmlGenericControl("div") { ID = "alertpopwindow", Visible = false };
+            lblalerterr = new Label { ID = "lblalerterr" };
+            alertpopwindow.Controls.Add(lblalerterr);
+            alertpopwindow.Controls.Add(BuildSettingsButton("btnpopalertclose", "OK", btnpopalertclose_Click));
+            box.Controls.Add(alertpopwindow);
             return div;
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the FarPoint.Web.Spread grid control (not the vendor's library): a WebControl that
 // renders its first sheet as an HTML table (header rows, then the current page of rows), keeps its
-// cells in view state across postbacks, and raises CellClick, ButtonCommand and UpdateCommand when a
-// postback names it. Only the members that the transport module calls are here.
+// cells in view state across postbacks, takes edits of its check box and unlocked text cells, and
+// raises CellClick, ButtonCommand (button cells) and UpdateCommand (edits) on postback. Only the
+// members that the transport module calls are here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,7 +31,7 @@ namespace FarPoint.Web.Spread
     }
 
     [ParseChildren(true), PersistChildren(false)]
-    public class FpSpread : WebControl, IPostBackEventHandler
+    public class FpSpread : WebControl, IPostBackEventHandler, IPostBackDataHandler
     {
         private readonly SheetViewCollection sheets = new SheetViewCollection();
         private readonly CommandBarInfo commandBar = new CommandBarInfo();
@@ -75,6 +76,52 @@ namespace FarPoint.Web.Spread
             }
         }
 
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (Page != null)
+                Page.RegisterRequiresPostBack(this);
+        }
+
+        /// <summary>
+        /// Takes the edits of the shown page's editable cells (check boxes, unlocked text cells):
+        /// a check box's cell holds true or false, a text cell the text. True when one changed.
+        /// </summary>
+        public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            if (sheets.Count == 0 || postCollection[UniqueID + "$shown"] == null)
+                return false;
+            SheetView sheet = sheets[0];
+            bool changed = false;
+            for (int r = sheet.FirstShownRow; r < sheet.LastShownRow; r++)
+            {
+                for (int c = 0; c < sheet.ColumnCount; c++)
+                {
+                    Cell cell = sheet.Cells[r, c];
+                    string posted = postCollection[UniqueID + "$" + r + "$" + c];
+                    if (cell.CellType is CheckBoxCellType)
+                    {
+                        bool isChecked = posted != null;
+                        changed |= !Equals(cell.Value, isChecked);
+                        cell.Value = isChecked;
+                    }
+                    else if (sheet.IsEditable(r, c) && posted != null && posted != cell.Text)
+                    {
+                        cell.Text = posted;
+                        changed = true;
+                    }
+                }
+            }
+            return changed;
+        }
+
+        /// <summary>Edited cells raise UpdateCommand, as the grid's Update does.</summary>
+        public void RaisePostDataChangedEvent()
+        {
+            if (UpdateCommand != null)
+                UpdateCommand(this, new SpreadCommandEventArgs("Update", -1, -1));
+        }
+
         /// <summary>The argument is "Name,row,column"; the event of that name is raised.</summary>
         public void RaisePostBackEvent(string eventArgument)
         {
@@ -85,16 +132,16 @@ namespace FarPoint.Web.Spread
                 handler(this, args);
         }
 
-        protected override void AddAttributesToRender(HtmlTextWriter writer)
-        {
-            base.AddAttributesToRender(writer);
-        }
-
         protected override void RenderContents(HtmlTextWriter writer)
         {
             if (sheets.Count == 0)
                 return;
             SheetView sheet = sheets[0];
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$shown");
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, "1");
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
             writer.AddAttribute(HtmlTextWriterAttribute.Border, "1");
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
             for (int r = 0; r < sheet.ColumnHeader.RowCount; r++)
@@ -110,9 +157,7 @@ namespace FarPoint.Web.Spread
                 }
                 writer.RenderEndTag();
             }
-            int first = sheet.PageSize > 0 ? sheet.CurrentPageIndex * sheet.PageSize : 0;
-            int last = sheet.PageSize > 0 ? Math.Min(sheet.RowCount, first + sheet.PageSize) : sheet.RowCount;
-            for (int r = first; r < last; r++)
+            for (int r = sheet.FirstShownRow; r < sheet.LastShownRow; r++)
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                 for (int c = 0; c < sheet.ColumnCount; c++)
@@ -122,11 +167,45 @@ namespace FarPoint.Web.Spread
                     if (CellClick != null && Page != null)
                         writer.AddAttribute(HtmlTextWriterAttribute.Onclick, Page.ClientScript.GetPostBackEventReference(this, "CellClick," + r + "," + c));
                     writer.RenderBeginTag(HtmlTextWriterTag.Td);
-                    writer.WriteEncodedText(sheet.Cells[r, c].Text ?? "");
+                    RenderCell(writer, sheet, r, c);
                     writer.RenderEndTag();
                 }
                 writer.RenderEndTag();
             }
+            writer.RenderEndTag();
+        }
+
+        private void RenderCell(HtmlTextWriter writer, SheetView sheet, int r, int c)
+        {
+            Cell cell = sheet.Cells[r, c];
+            string name = UniqueID + "$" + r + "$" + c;
+            ButtonCellType button = cell.CellType as ButtonCellType;
+            if (button != null)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "button");
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, button.Text ?? "");
+                if (Page != null)
+                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, Page.ClientScript.GetPostBackEventReference(this, "ButtonCommand," + r + "," + c));
+            }
+            else if (cell.CellType is CheckBoxCellType)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, name);
+                if (Equals(cell.Value, true))
+                    writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+            }
+            else if (sheet.IsEditable(r, c))
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, name);
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, cell.Text ?? "");
+            }
+            else
+            {
+                writer.WriteEncodedText(cell.Text ?? "");
+                return;
+            }
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
         }
     }
@@ -189,9 +268,19 @@ namespace FarPoint.Web.Spread
             set { cells.DropRowsFrom(value); rowCount = value; }
         }
 
+        internal int FirstShownRow { get { return PageSize > 0 ? Math.Min(CurrentPageIndex * PageSize, rowCount) : 0; } }
+        internal int LastShownRow { get { return PageSize > 0 ? Math.Min(rowCount, FirstShownRow + PageSize) : rowCount; } }
+
+        /// <summary>A text cell takes typing when neither it, its column nor the sheet's default style is locked.</summary>
+        internal bool IsEditable(int row, int column)
+        {
+            Cell cell = cells[row, column];
+            return cell.CellType is TextCellType && !cell.Locked && !columns[column].Locked && !DefaultStyle.Locked;
+        }
+
         internal object[] SaveState()
         {
-            return new object[] { SheetName, rowCount, ColumnCount, PageSize, CurrentPageIndex, ColumnHeader.RowCount,
+            return new object[] { SheetName, rowCount, ColumnCount, PageSize, CurrentPageIndex, ColumnHeader.RowCount, DefaultStyle.Locked,
                 cells.SaveState(), ColumnHeader.Cells.SaveState(), columns.SaveState() };
         }
 
@@ -203,9 +292,10 @@ namespace FarPoint.Web.Spread
             PageSize = (int)state[3];
             CurrentPageIndex = (int)state[4];
             ColumnHeader.RowCount = (int)state[5];
-            cells.LoadState((Hashtable)state[6]);
-            ColumnHeader.Cells.LoadState((Hashtable)state[7]);
-            columns.LoadState((Hashtable)state[8]);
+            DefaultStyle.Locked = (bool)state[6];
+            cells.LoadState((Hashtable)state[7]);
+            ColumnHeader.Cells.LoadState((Hashtable)state[8]);
+            columns.LoadState((Hashtable)state[9]);
         }
     }
 
@@ -353,6 +443,7 @@ namespace FarPoint.Web.Spread
 
         public object Tag { get; set; }
         public string Note { get; set; }
+        public CellTypeBase CellType { get; set; }
         public bool Locked { get; set; }
         public SpreadFont Font { get; private set; }
         public Color ForeColor { get; set; }
@@ -367,7 +458,8 @@ namespace FarPoint.Web.Spread
         internal object[] SaveState()
         {
             return new object[] { text, Keep(value), Keep(Tag), Note, Locked, Font.Name, Font.Bold, Font.Size.ToString(),
-                ForeColor.IsEmpty ? null : ColorTranslator.ToHtml(ForeColor), (int)HorizontalAlign, (int)VerticalAlign };
+                ForeColor.IsEmpty ? null : ColorTranslator.ToHtml(ForeColor), (int)HorizontalAlign, (int)VerticalAlign,
+                CellType == null ? null : CellType is ButtonCellType ? "B" + ((ButtonCellType)CellType).Text : CellType is CheckBoxCellType ? "C" : "T" };
         }
 
         internal void LoadState(object[] state)
@@ -383,6 +475,8 @@ namespace FarPoint.Web.Spread
             ForeColor = state[8] == null ? Color.Empty : ColorTranslator.FromHtml((string)state[8]);
             HorizontalAlign = (HorizontalAlign)state[9];
             VerticalAlign = (VerticalAlign)state[10];
+            string type = (string)state[11];
+            CellType = type == null ? null : type[0] == 'B' ? new ButtonCellType { Text = type.Substring(1) } : type == "C" ? (CellTypeBase)new CheckBoxCellType() : new TextCellType();
         }
     }
 
@@ -459,7 +553,20 @@ namespace FarPoint.Web.Spread
         public Color BorderColor { get; set; }
     }
 
-    public class TextCellType
+    public abstract class CellTypeBase
     {
+    }
+
+    public class TextCellType : CellTypeBase
+    {
+    }
+
+    public class CheckBoxCellType : CellTypeBase
+    {
+    }
+
+    public class ButtonCellType : CellTypeBase
+    {
+        public string Text { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace TransportMod.Tests
         public void A1_OpenShowsThePageInTheMasterWithItsFilterListsFilled()
         {
             SiteFixture.Sql("insert into collinfo values ('A1', 'A1 College'); insert into TransportRouteInfo (Route, RouteVehicle, Stage_Name) values ('A1-R', 'A1-V', 'A1 Stop');"
-                + "insert into Vehicle_Details values ('A1-V'); insert into Staff (Staff_Code, Desig_Name) values ('A1-S', 'A1 Driver');");
+                + "insert into Vehicle_Details (Vehicle_ID) values ('A1-V'); insert into Staff (Staff_Code, Desig_Name) values ('A1-S', 'A1 Driver');");
             Browser browser = new Browser(Page);
             Assert.Contains("<form method=\"post\" action=\"", browser.Html);
             Assert.Contains("id=\"ctl00_MainContent_Fpload\"", browser.Html);

@@ -122,6 +122,12 @@ namespace TransportMod.Tests
             return m.Groups[1].Value;
         }
 
+        /// <summary>The name that a grid posts back under.</summary>
+        public string GridName(string id)
+        {
+            return Name(id + "$shown").Replace("$shown", "");
+        }
+
         /// <summary>The name of the check box of a CheckBoxList that has the given value.</summary>
         public string Item(string list, string value)
         {
@@ -168,6 +174,12 @@ namespace TransportMod.Tests
         /// </summary>
         public string Post(string target, params string[] changes)
         {
+            return Event(target, "", changes);
+        }
+
+        /// <summary>Posts the page back as a control's script does: __EVENTTARGET and __EVENTARGUMENT.</summary>
+        public string Event(string target, string argument, params string[] changes)
+        {
             Dictionary<string, string> fields = Fields();
             for (int i = 0; i < changes.Length; i += 2)
             {
@@ -184,8 +196,16 @@ namespace TransportMod.Tests
                 fields[button] = "x";
             else
                 fields["__EVENTTARGET"] = target;
+            fields["__EVENTARGUMENT"] = argument;
             Send(HttpMethod.Post, url, fields);
             return Html;
+        }
+
+        /// <summary>The text of the label (span) with the given id.</summary>
+        public string Label(string id)
+        {
+            Match m = Regex.Match(Html, "<span id=\"[^\"]*_" + Regex.Escape(id) + "\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
+            return m.Success ? m.Groups[1].Value : null;
         }
 
         /// <summary>The value of the text box with the given id.</summary>

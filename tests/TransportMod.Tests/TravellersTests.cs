@@ -18,7 +18,7 @@ namespace TransportMod.Tests
         {
             for (int i = 1; i <= rows; i++)
                 SiteFixture.Sql("insert into TransportRouteInfo (Route, RouteVehicle, VehicleType, VehNum) values ('" + route + "', '" + vehicle + "', 'Bus', '" + route + "-" + i + "')");
-            SiteFixture.Sql("insert into Vehicle_Details values ('" + vehicle + "')");
+            SiteFixture.Sql("insert into Vehicle_Details (Vehicle_ID) values ('" + vehicle + "')");
         }
 
         [Fact]

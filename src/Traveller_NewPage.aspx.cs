@@ -55,6 +55,9 @@ public partial class Default6 : System.Web.UI.Page
             for (int year = DateTime.Now.Year - 1; year <= DateTime.Now.Year + 1; year++)
                 ddlyear.Items.Add(year.ToString());
             ddlyear.SelectedValue = DateTime.Now.Year.ToString();
+            // As on the Travellers Photo List, the list and its export show only after a Go finds rows.
+            Fpload.Visible = lblrptname.Visible = txtexcelname.Visible = btn_excel.Visible = btnprintmaster.Visible = btndirectprint.Visible = false;
+            ShowColumnOrder();
         }
     }
 
@@ -737,6 +740,7 @@ public partial class Default6 : System.Web.UI.Page
         foreach (ListItem item in cblcolumnorder0.Items)
             if (item.Selected && !order.Contains(item.Value))
                 order.Add(item.Value);
+        ViewState["ColumnOrder"] = order;
         ShowColumnOrder();
     }
 

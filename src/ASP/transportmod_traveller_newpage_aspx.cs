@@ -488,6 +488,9 @@ namespace ASP
             ToolkitScriptManager1 = manager;
             manager.ID = "ToolkitScriptManager1";
             manager.EnablePageMethods = true;
+            // Mono's partial rendering sends the panels nested in a hidden part as panels of their
+            // own, which the browser can't find, so every postback here renders the whole page.
+            manager.EnablePartialRendering = false;
             return manager;
         }
 

@@ -16,7 +16,7 @@ namespace TransportMod.Tests
                 + "insert into Vehicle_Details (Vehicle_ID) values ('A1-V'); insert into Staff (Staff_Code, Desig_Name) values ('A1-S', 'A1 Driver');");
             Browser browser = new Browser(Page);
             Assert.Contains("<form method=\"post\" action=\"", browser.Html);
-            Assert.Contains("id=\"ctl00_MainContent_Fpload\"", browser.Html);
+            Assert.Contains("id=\"ctl00_MainContent_cblcolumnorder0\"", browser.Html);
             browser.Item("cblclg", "A1");
             browser.Item("cbl_routeview", "A1-R");
             browser.Item("cbl_vehicletype", "A1-V");

@@ -114,12 +114,12 @@ namespace TransportMod.Tests
             Assert.True(Response.IsSuccessStatusCode, Html);
         }
 
-        /// <summary>The full name of the form field whose id ends in the given one.</summary>
+        /// <summary>The full name of the form field (or link button) whose id ends in the given one.</summary>
         public string Name(string id)
         {
-            Match m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"");
+            Match m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"|__doPostBack\\('([^']*\\$" + Regex.Escape(id) + ")'");
             Assert.True(m.Success, "No field " + id);
-            return m.Groups[1].Value;
+            return m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
         }
 
         /// <summary>The name that a grid posts back under.</summary>
@@ -208,9 +208,12 @@ namespace TransportMod.Tests
             return m.Success ? m.Groups[1].Value : null;
         }
 
-        /// <summary>The value of the text box with the given id.</summary>
+        /// <summary>The value of the text box (or the text of the text area) with the given id.</summary>
         public string Text(string id)
         {
+            Match area = Regex.Match(Html, "<textarea[^>]*id=\"[^\"]*_" + Regex.Escape(id) + "\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline);
+            if (area.Success)
+                return area.Groups[1].Value.Trim();
             Match m = Regex.Match(Html, "<input[^>]*id=\"[^\"]*_" + Regex.Escape(id) + "\"[^>]*>");
             Assert.True(m.Success, "No text box " + id);
             return Attr(m.Value, "value") ?? "";

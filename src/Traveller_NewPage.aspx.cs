@@ -514,7 +514,7 @@ public partial class Default6 : System.Web.UI.Page
 
     private void SetFeeType(bool monthly)
     {
-        tablmnth.Visible = monthly;
+        tablmnth.Visible = lnkMultipleMonth.Visible = monthly;
         ddlmonth.Enabled = ddlyear.Enabled = monthly;
     }
 

@@ -186,6 +186,20 @@ public partial class Default6 : System.Web.UI.Page
             list.Items.Add(new ListItem(Convert.ToString(row[textField]), Convert.ToString(row[valueField])));
     }
 
+    private static void Items(ListControl list, params string[] texts)
+    {
+        list.Items.Clear();
+        foreach (string text in texts)
+            list.Items.Add(text);
+    }
+
+    /// <summary>A student's degree as "Course-Branch"; a staff member's department.</summary>
+    private static string Degree(DataRow row)
+    {
+        string course = Convert.ToString(row["Course_Name"]);
+        return course == "" ? Convert.ToString(row["Dept_Name"]) : course + "-" + row["Dept_Name"];
+    }
+
     private void Alert(string message)
     {
         lbl_alert1.Text = message;
@@ -256,9 +270,9 @@ public partial class Default6 : System.Web.UI.Page
     private bool FillPerson(string field, string value)
     {
         DataTable person = IsStudent
-            ? Query("select r.App_No, r.Roll_No as Code, r.Stud_Name as Name, d.Course_Name || '-' || d.Dept_Name as Dept from Registration r left join Degree d on d.Degree_Code = r.course_id where r." + (field == "code" ? "Roll_No" : "Stud_Name") + " = @value and (@college = '' or r.college_code = @college)",
+            ? Query("select r.App_No, r.Roll_No as Code, r.Stud_Name as Name, d.Course_Name, d.Dept_Name from Registration r left join Degree d on d.Degree_Code = r.course_id where r." + (field == "code" ? "Roll_No" : "Stud_Name") + " = @value and (@college = '' or r.college_code = @college)",
                 "@value", value, "@college", ddlclgstud.SelectedValue)
-            : Query("select Staff_Code as App_No, Staff_Code as Code, Staff_Name as Name, Dept_Name as Dept from Staff where " + (field == "code" ? "Staff_Code" : "Staff_Name") + " = @value and (@college = '' or College_Code = @college)",
+            : Query("select Staff_Code as App_No, Staff_Code as Code, Staff_Name as Name, '' as Course_Name, Dept_Name from Staff where " + (field == "code" ? "Staff_Code" : "Staff_Name") + " = @value and (@college = '' or College_Code = @college)",
                 "@value", value, "@college", ddlclgstud.SelectedValue);
         photo.Visible = false;
         if (person.Rows.Count == 0)
@@ -271,7 +285,7 @@ public partial class Default6 : System.Web.UI.Page
         DataRow row = person.Rows[0];
         tbenqno.Text = Convert.ToString(row["Code"]);
         tbpname.Text = Convert.ToString(row["Name"]);
-        tbdept.Text = Convert.ToString(row["Dept"]);
+        tbdept.Text = Degree(row);
         ViewState["AppNo"] = Convert.ToString(row["App_No"]);
         DataTable picture = Query("select file_name from StdPhoto where app_no = @app order by uploaded_Date desc", "@app", row["App_No"]);
         if (IsStudent && picture.Rows.Count > 0)
@@ -291,7 +305,7 @@ public partial class Default6 : System.Web.UI.Page
         {
             Panellookup1.Visible = true;
             ddlcollegenew_SelectedIndexChanged(sender, e);
-            Bind(ddlheader, Query("select 'Roll No' as t union all select 'Name'"), "t", "t", "--Select--");
+            Items(ddlheader, "--Select--", "Roll No", "Name");
         }
         else
         {
@@ -308,19 +322,19 @@ public partial class Default6 : System.Web.UI.Page
     [WebMethod]
     public static string[] Getrno(string prefixText, int count)
     {
-        return Suggest(Query("select Roll_No from Registration where Roll_No like @prefix || '%' order by Roll_No", "@prefix", prefixText), count);
+        return Suggest(Query("select Roll_No from Registration where Roll_No like @prefix order by Roll_No", "@prefix", prefixText + "%"), count);
     }
 
     [WebMethod]
     public static string[] Getname(string prefixText, int count)
     {
-        return Suggest(Query("select Stud_Name from Registration where Stud_Name like @prefix || '%' order by Stud_Name", "@prefix", prefixText), count);
+        return Suggest(Query("select Stud_Name from Registration where Stud_Name like @prefix order by Stud_Name", "@prefix", prefixText + "%"), count);
     }
 
     [WebMethod]
     public static string[] GetListofCountries(string prefixText, int count)
     {
-        return Suggest(Query("select distinct Stage_Name from TransportRouteInfo where Stage_Name like @prefix || '%' order by Stage_Name", "@prefix", prefixText), count);
+        return Suggest(Query("select distinct Stage_Name from TransportRouteInfo where Stage_Name like @prefix order by Stage_Name", "@prefix", prefixText + "%"), count);
     }
 
     protected void ddlcollegenew_SelectedIndexChanged(object sender, EventArgs e)
@@ -349,7 +363,7 @@ public partial class Default6 : System.Web.UI.Page
         bool chosen = ddlheader.SelectedIndex > 0;
         ddloperator.Enabled = tbvalue.Enabled = chosen;
         if (ddloperator.Items.Count == 0)
-            Bind(ddloperator, Query("select 'Equal' as t union all select 'Like'"), "t", "t", null);
+            Items(ddloperator, "Equal", "Like");
     }
 
     protected void ddloperator_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -380,13 +394,13 @@ public partial class Default6 : System.Web.UI.Page
     {
         string field = ddlheader.SelectedValue == "Name" ? "r.Stud_Name" : "r.Roll_No";
         string value = ddloperator.SelectedValue == "Like" ? "%" + tbvalue.Text.Trim() + "%" : tbvalue.Text.Trim();
-        DataTable students = Query("select r.Roll_No, r.Stud_Name, d.Course_Name || '-' || d.Dept_Name as Dept from Registration r left join Degree d on d.Degree_Code = r.course_id"
+        DataTable students = Query("select r.Roll_No, r.Stud_Name, d.Course_Name, d.Dept_Name from Registration r left join Degree d on d.Degree_Code = r.course_id"
             + " where r.college_code = @college and r.Batch_Year = @batch and r.course_id = @degree"
             + (ddlheader.SelectedIndex > 0 && tbvalue.Text.Trim() != "" ? " and " + field + " like @value" : "") + " order by r.Roll_No",
             "@college", ddlcollegenew.SelectedValue, "@batch", ddlbatch.SelectedValue, "@degree", ddlBranch1.SelectedValue, "@value", value);
         SheetView sheet = ResetGrid(FpSpread1, "S.No", "Roll No", "Name", "Degree");
         foreach (DataRow row in students.Rows)
-            AddRow(sheet, sheet.RowCount + 1, row[0], row[1], row[2]);
+            AddRow(sheet, sheet.RowCount + 1, row[0], row[1], Degree(row));
         lblerrefp1.Text = "No Records Found";
         lblerrefp1.Visible = students.Rows.Count == 0;
     }
@@ -455,7 +469,7 @@ public partial class Default6 : System.Web.UI.Page
     /// <summary>The vehicle's capacity, its seats allotted (other than the one opened) and those left.</summary>
     private void ShowSeats()
     {
-        DataTable seats = Query("select ifnull(Total_Seats, 0) from Vehicle_Details where Vehicle_ID = @vehicle", "@vehicle", tbvehno.Text);
+        DataTable seats = Query("select ISNULL(Total_Seats, 0) from Vehicle_Details where Vehicle_ID = @vehicle", "@vehicle", tbvehno.Text);
         int total = seats.Rows.Count > 0 ? Convert.ToInt32(seats.Rows[0][0]) : 0;
         int allotted = Convert.ToInt32(Query("select count(*) from Traveller_Allotment where Vehicle_ID = @vehicle and Cancelled = 0 and Allot_ID <> @id", "@vehicle", tbvehno.Text, "@id", AllotId).Rows[0][0]);
         lbltotalseat.Text = total.ToString();
@@ -925,7 +939,7 @@ public partial class Default6 : System.Web.UI.Page
             ddl_collegename.SelectedValue = getCollegecode;
         DataTable header = Query("select HeaderName from header_setting where University_Code = @college", "@college", getCollegecode);
         txt_Headname.Text = header.Rows.Count > 0 ? Convert.ToString(header.Rows[0][0]) : "";
-        DataTable stored = Query("select * from Print_Master_Setting where Company_Code = @college and ifnull(Caption, '') = ''", "@college", getCollegecode);
+        DataTable stored = Query("select * from Print_Master_Setting where Company_Code = @college and ISNULL(Caption, '') = ''", "@college", getCollegecode);
         DataRow style = stored.Rows.Count > 0 ? stored.Rows[0] : stored.NewRow();
         foreach (FpSpread sample in new[] { FpSpread1, FpSpread2 })
         {
@@ -940,9 +954,9 @@ public partial class Default6 : System.Web.UI.Page
             StyleSample(columns.ColumnHeader.Cells[0, c], null, null, true, null);
         }
         columns.RowCount = 1;
-        Bind(ddlIssueType, Query("select 'ID Card' as t union all select 'Transport Pass'"), "t", "t", "--Select--");
-        Bind(ddlIssueTypeNo, Query("select '1' as t union all select '2' union all select '3'"), "t", "t", null);
-        Bind(ddlPassType, Query("select 'Student' as t union all select 'Staff'"), "t", "t", null);
+        Items(ddlIssueType, "--Select--", "ID Card", "Transport Pass");
+        Items(ddlIssueTypeNo, "1", "2", "3");
+        Items(ddlPassType, "Student", "Staff");
         Bind(ddlRoute, Query("select distinct Route from TransportRouteInfo order by Route"), "Route", "Route", "--Select--");
         Bind(staffdiciplinecode, Query("select Stuff_Code, Description from Print_Stuffincharge order by Description"), "Description", "Stuff_Code", "--Select--");
         Bind(ddlstaff, Query("select Staff_Code, Staff_Name from Staff order by Staff_Name"), "Staff_Name", "Staff_Code", null);

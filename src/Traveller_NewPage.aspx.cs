@@ -36,20 +36,15 @@ public partial class Default6 : System.Web.UI.Page
             string usercode = Session["usercode"].ToString();
             string singleuser = Session["InternalUser"].ToString();
             string group_user = Session["group_code"].ToString().Split(';')[0];
-            Fill(cblclg, "select college_code, collname from collinfo order by college_code", "collname", "college_code");
-            Fill(ddlclgstud, "select college_code, collname from collinfo order by college_code", "collname", "college_code");
-            Fill(ddlcollegenew, "select college_code, collname from collinfo order by college_code", "collname", "college_code");
-            Fill(ddlcolleges, "select college_code, collname from collinfo order by college_code", "collname", "college_code");
-            Fill(cbl_routeview, "select distinct Route from TransportRouteInfo order by Route", "Route", "Route");
-            Fill(cbl_vehicletype, "select Vehicle_ID from Vehicle_Details order by Vehicle_ID", "Vehicle_ID", "Vehicle_ID");
-            Fill(cbl_stage, "select distinct Stage_Name from TransportRouteInfo order by Stage_Name", "Stage_Name", "Stage_Name");
-            Fill(chklstbatch, "select distinct Batch_Year from Registration order by Batch_Year desc", "Batch_Year", "Batch_Year");
-            Fill(ddlbatch, "select distinct Batch_Year from Registration order by Batch_Year desc", "Batch_Year", "Batch_Year");
-            Fill(chklstdegree, "select distinct Course_Name from Degree order by Course_Name", "Course_Name", "Course_Name");
-            Fill(chklstbranch, "select Degree_Code, Dept_Name from Degree order by Dept_Name", "Dept_Name", "Degree_Code");
-            Fill(chklststaff, "select distinct Desig_Name from Staff order by Desig_Name", "Desig_Name", "Desig_Name");
-            Fill(chklsfeeset, "select Fee_Code, Fee_Name from Fee_Category order by Fee_Name", "Fee_Name", "Fee_Code");
-            Fill(fee_cate, "select Fee_Code, Fee_Name from Fee_Category order by Fee_Name", "Fee_Name", "Fee_Code");
+            Fill("select college_code, collname from collinfo order by college_code", "collname", "college_code", cblclg, ddlclgstud, ddlcollegenew, ddlcolleges);
+            Fill("select distinct Route from TransportRouteInfo order by Route", "Route", "Route", cbl_routeview);
+            Fill("select Vehicle_ID from Vehicle_Details order by Vehicle_ID", "Vehicle_ID", "Vehicle_ID", cbl_vehicletype);
+            Fill("select distinct Stage_Name from TransportRouteInfo order by Stage_Name", "Stage_Name", "Stage_Name", cbl_stage);
+            Fill("select distinct Batch_Year from Registration order by Batch_Year desc", "Batch_Year", "Batch_Year", chklstbatch, ddlbatch);
+            Fill("select distinct Course_Name from Degree order by Course_Name", "Course_Name", "Course_Name", chklstdegree);
+            Fill("select Degree_Code, Dept_Name from Degree order by Dept_Name", "Dept_Name", "Degree_Code", chklstbranch);
+            Fill("select distinct Desig_Name from Staff order by Desig_Name", "Desig_Name", "Desig_Name", chklststaff);
+            Fill("select Fee_Code, Fee_Name from Fee_Category order by Fee_Name", "Fee_Name", "Fee_Code", chklsfeeset, fee_cate);
             for (int month = 1; month <= 12; month++)
                 ddlmonth.Items.Add(new ListItem(new DateTime(2000, month, 1).ToString("MMMM"), month.ToString()));
             for (int year = DateTime.Now.Year - 1; year <= DateTime.Now.Year + 1; year++)
@@ -61,18 +56,12 @@ public partial class Default6 : System.Web.UI.Page
         }
     }
 
-    /// <summary>Fills a list from a query, emptying it first; no rows leave it empty.</summary>
-    private void Fill(ListControl list, string query, string textField, string valueField)
+    /// <summary>Fills each list with the rows of one query, emptying it first; no rows leave it empty.</summary>
+    private static void Fill(string query, string textField, string valueField, params ListControl[] lists)
     {
-        list.Items.Clear();
-        DataSet ds = da.select_method_wo_parameter(query, "Text");
-        if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
-        {
-            list.DataSource = ds;
-            list.DataTextField = textField;
-            list.DataValueField = valueField;
-            list.DataBind();
-        }
+        DataTable rows = Query(query);
+        foreach (ListControl list in lists)
+            Bind(list, rows, textField, valueField, null);
     }
 
     /// <summary>A Select All box, as travellers.aspx's vehicle one: all or none, and "Caption(n)" or "--Select--".</summary>
@@ -383,6 +372,16 @@ public partial class Default6 : System.Web.UI.Page
         return sheet;
     }
 
+    /// <summary>Lists a lookup's rows under a serial number, or says in its label that none were found.</summary>
+    private static void ListLookup(FpSpread grid, Label none, DataTable rows, Func<DataRow, object[]> cells, params string[] captions)
+    {
+        SheetView sheet = ResetGrid(grid, new[] { "S.No" }.Concat(captions).ToArray());
+        foreach (DataRow row in rows.Rows)
+            AddRow(sheet, new object[] { sheet.RowCount + 1 }.Concat(cells(row)).ToArray());
+        none.Text = "No Records Found";
+        none.Visible = rows.Rows.Count == 0;
+    }
+
     private static void AddRow(SheetView sheet, params object[] values)
     {
         int row = sheet.RowCount++;
@@ -398,11 +397,7 @@ public partial class Default6 : System.Web.UI.Page
             + " where r.college_code = @college and r.Batch_Year = @batch and r.course_id = @degree"
             + (ddlheader.SelectedIndex > 0 && tbvalue.Text.Trim() != "" ? " and " + field + " like @value" : "") + " order by r.Roll_No",
             "@college", ddlcollegenew.SelectedValue, "@batch", ddlbatch.SelectedValue, "@degree", ddlBranch1.SelectedValue, "@value", value);
-        SheetView sheet = ResetGrid(FpSpread1, "S.No", "Roll No", "Name", "Degree");
-        foreach (DataRow row in students.Rows)
-            AddRow(sheet, sheet.RowCount + 1, row[0], row[1], Degree(row));
-        lblerrefp1.Text = "No Records Found";
-        lblerrefp1.Visible = students.Rows.Count == 0;
+        ListLookup(FpSpread1, lblerrefp1, students, row => new[] { row[0], row[1], Degree(row) }, "Roll No", "Name", "Degree");
     }
 
     protected void FpSpread1_CellClick(object sender, SpreadCommandEventArgs e)
@@ -423,11 +418,7 @@ public partial class Default6 : System.Web.UI.Page
     {
         DataTable staff = Query("select Staff_Code, Staff_Name, Dept_Name from Staff where College_Code = @college and Dept_Name = @dept order by Staff_Name",
             "@college", ddlcolleges.SelectedValue, "@dept", ddldepartment.SelectedValue);
-        SheetView sheet = ResetGrid(FpSpread2, "S.No", "Staff Code", "Name", "Department");
-        foreach (DataRow row in staff.Rows)
-            AddRow(sheet, sheet.RowCount + 1, row[0], row[1], row[2]);
-        lblerrstaff.Text = "No Records Found";
-        lblerrstaff.Visible = staff.Rows.Count == 0;
+        ListLookup(FpSpread2, lblerrstaff, staff, row => row.ItemArray, "Staff Code", "Name", "Department");
     }
 
     protected void FpSpread2_CellClick(object sender, SpreadCommandEventArgs e)
@@ -459,11 +450,7 @@ public partial class Default6 : System.Web.UI.Page
     {
         DataTable stages = Query("select Stage_Name, Route, RouteVehicle, Stage_Cost from TransportRouteInfo where (@place = '' or Stage_Name = @place) and (@route = '' or Route = @route) order by Route, Stage_Name",
             "@place", ddlserachby.SelectedValue, "@route", ddlrouteID.SelectedValue);
-        SheetView sheet = ResetGrid(fpapplied, "S.No", "Stage", "Route", "Vehicle ID", "Cost");
-        foreach (DataRow row in stages.Rows)
-            AddRow(sheet, sheet.RowCount + 1, row[0], row[1], row[2], row[3]);
-        lbllerrorlook.Text = "No Records Found";
-        lbllerrorlook.Visible = stages.Rows.Count == 0;
+        ListLookup(fpapplied, lbllerrorlook, stages, row => row.ItemArray, "Stage", "Route", "Vehicle ID", "Cost");
     }
 
     /// <summary>The vehicle's capacity, its seats allotted (other than the one opened) and those left.</summary>

@@ -81,6 +81,9 @@
                     <asp:Button ID="btnMainGo" runat="server" Text="Go" Font-Bold="True" Font-Names="Book Antiqua"
                         Font-Size="Medium" OnClick="btnMainGo_Click" />
                         </ContentTemplate>
+                    <Triggers>
+                        <asp:PostBackTrigger ControlID="btnMainGo" />
+                    </Triggers>
                 </asp:UpdatePanel>
                 </td>
                 <td>

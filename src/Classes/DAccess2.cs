@@ -130,7 +130,9 @@ namespace DravanoDataAccess
             response.ContentType = "application/vnd.ms-excel";
             response.AddHeader("Content-Disposition", "attachment; filename=Report.xls");
             response.Write(xml.ToString());
-            response.End();
+            response.Flush();
+            response.SuppressContent = true;
+            HttpContext.Current.ApplicationInstance.CompleteRequest();
         }
 
         private static string ExcelCell(string text)

@@ -127,6 +127,7 @@ namespace TransportMod.Tests
             Assert.Contains("<Data ss:Type=\"String\">Report Name:Report Name</Data>", browser.Html);
             Assert.Contains("<Data ss:Type=\"String\">Route:T5-R</Data>", browser.Html);
             Assert.Contains("<Data ss:Type=\"String\">T5-R-2</Data>", browser.Html);
+            Assert.EndsWith("</Workbook>", browser.Html);
         }
     }
 }

@@ -797,8 +797,8 @@ public partial class Default6 : System.Web.UI.Page
             + " left join Degree d on d.Degree_Code = r.course_id left join Staff s on a.Traveller_Type = 'Staff' and s.Staff_Code = a.Roll_No"
             + " where a.Cancelled = @cancelled and (@type = '' or a.Traveller_Type = @type)"
             + In("a.College_Code", cblclg, parameters) + In("a.Route", cbl_routeview, parameters) + In("a.Vehicle_ID", cbl_vehicletype, parameters)
-            + In("a.Boarding_Place", cbl_stage, parameters) + In("r.Batch_Year", chklstbatch, parameters) + In("d.Course_Name", chklstdegree, parameters)
-            + In("r.course_id", chklstbranch, parameters) + In("s.Desig_Name", chklststaff, parameters) + " order by a.Route, a.Vehicle_ID, a.Seat_No";
+            + In("a.Boarding_Place", cbl_stage, parameters) + (rblateral.Checked ? "" : In("r.Batch_Year", chklstbatch, parameters) + In("d.Course_Name", chklstdegree, parameters)
+            + In("r.course_id", chklstbranch, parameters)) + (rbregular.Checked ? "" : In("s.Desig_Name", chklststaff, parameters)) + " order by a.Route, a.Vehicle_ID, a.Seat_No";
         DataSet result = da.select_method(query, parameters, "Text");
         DataTable rows = result.Tables.Count > 0 ? result.Tables[0] : new DataTable();
         bool found = rows.Rows.Count > 0;

@@ -44,6 +44,16 @@ namespace TransportMod.Tests
             grid = browser.Grid("Fpload");
             Assert.Equal(new[] { "S.No", "Seat No", "Route", "Select" }, grid[0]);
             Assert.Equal(new[] { "2", "2", "A3-R" }, grid[2].Take(3));
+
+            SiteFixture.Sql("insert into Registration (Roll_No, Batch_Year) values ('A3-B', '1999');"
+                + "insert into Traveller_Allotment (Traveller_Type, Roll_No, Route, Vehicle_ID, Seat_No, Cancelled) values ('Staff', 'A3-ST', 'A3-T', 'A3-T-V', 1, 0);"
+                + "insert into TransportRouteInfo (Route) values ('A3-T')");
+            browser = new Browser(Page);
+            string batch = browser.Item("chklstbatch", "1999"), type = browser.Name("StudentType");
+            browser.Post(batch, batch, "on");
+            browser.Post(type.Replace("StudentType", "rblateral"), type, "rblateral");
+            browser.Post(browser.Name("btnMainGo"), browser.Item("cbl_routeview", "A3-T"), "on");
+            Assert.Equal("A3-T-V", browser.Grid("Fpload")[1][2]);
         }
 
         [Fact]

@@ -266,7 +266,8 @@ public partial class Default6 : System.Web.UI.Page
         photo.Visible = false;
         if (person.Rows.Count == 0)
         {
-            tbdept.Text = "";
+            tbdept.Text = (field == "code" ? tbpname : tbenqno).Text = "";
+            ViewState["AppNo"] = null;
             lbl_alert.Text = (IsStudent ? "Student" : "Staff") + " not found";
             imgAlert.Visible = true;
             return false;
@@ -517,6 +518,11 @@ public partial class Default6 : System.Web.UI.Page
     {
         tablmnth.Visible = lnkMultipleMonth.Visible = monthly;
         ddlmonth.Enabled = ddlyear.Enabled = monthly;
+        if (monthly || ViewState["FeeMonths"] == null)
+            return;
+        ViewState["FeeMonths"] = null;
+        DataTable stage = Query("select Stage_Cost from TransportRouteInfo where Stage_Name = @place and Route = @route", "@place", tbborplace.Text, "@route", tbroute.Text);
+        lbl_cost.Text = stage.Rows.Count > 0 ? Convert.ToString(stage.Rows[0][0]) : "NA";
     }
 
     protected void rbsemtype_Changed(object sender, EventArgs e) { SetFeeType(false); }

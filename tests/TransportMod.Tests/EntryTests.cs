@@ -78,6 +78,13 @@ namespace TransportMod.Tests
             browser.Post(browser.Name("Buttonsave"));
             Assert.Equal("Please fill all the details", browser.Label("lbl_alert1"));
             Assert.Equal(0L, SiteFixture.Scalar("select count(*) from Traveller_Allotment where Roll_No = 'A4e-ROLL'"));
+
+            browser.Post(browser.Name("tbseatno"), browser.Name("tbseatno"), "5");
+            browser.Post(browser.Name("tbenqno"), browser.Name("tbenqno"), "A4e-NONE");
+            Assert.Equal("Student not found", browser.Label("lbl_alert"));
+            browser.Post(browser.Name("Buttonsave"));
+            Assert.Equal("Please fill all the details", browser.Label("lbl_alert1"));
+            Assert.Equal(0L, SiteFixture.Scalar("select count(*) from Traveller_Allotment where Roll_No = 'A4e-NONE'"));
         }
 
         private static Browser OpenSaved(string key)

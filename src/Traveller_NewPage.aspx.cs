@@ -29,10 +29,10 @@ public partial class Default6 : System.Web.UI.Page
     {
         lblMainError.Text = "";
         con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["TransportDB"].ConnectionString);
+        collegecode = getCollegecode;
         if (!IsPostBack)
         {
-            // As on the Travellers Photo List, the sign-in's session values are read on the first load.
-            collegecode = Session["collegecode"].ToString();
+            // As on the Travellers Photo List, the sign-in's other session values are read on the first load.
             string usercode = Session["usercode"].ToString();
             string singleuser = Session["InternalUser"].ToString();
             string group_user = Session["group_code"].ToString().Split(';')[0];
@@ -231,6 +231,12 @@ public partial class Default6 : System.Web.UI.Page
         divTarvellerEntryDetails.Visible = true;
         lblfeecat.Visible = fee_cate.Visible = fee_cate.Enabled = true;
         lblconcession.Visible = txtconcession.Visible = true;
+    }
+
+    protected void btnAddTraveller_Click(object sender, EventArgs e)
+    {
+        ClearEntry();
+        ShowEntry();
     }
 
     protected void Buttondelete_Click(object sender, EventArgs e)
@@ -932,12 +938,12 @@ public partial class Default6 : System.Web.UI.Page
             ddl_collegename.SelectedValue = getCollegecode;
         DataTable header = Query("select HeaderName from header_setting where University_Code = @college", "@college", getCollegecode);
         txt_Headname.Text = header.Rows.Count > 0 ? Convert.ToString(header.Rows[0][0]) : "";
-        DataTable stored = Query("select * from Print_Master_Setting where Company_Code = @college and ISNULL(Caption, '') = ''", "@college", getCollegecode);
+        DataTable stored = Query("select * from Print_Master_Setting where Company_Code = @college and Header_Color is not null", "@college", getCollegecode);
         DataRow style = stored.Rows.Count > 0 ? stored.Rows[0] : stored.NewRow();
         foreach (FpSpread sample in new[] { FpSpread1, FpSpread2 })
         {
             sample.Sheets[0].Cells[0, 0].Text = txt_Headname.Text;
-            StyleSample(sample.Sheets[0].Cells[0, 0], style["style"], style["size1"], style["Style_Bold"], style["Header_Color"]);
+            StyleSample(sample.Sheets[0].Cells[0, 0], style["style"], style["size1"], style["style_bold1"], style["Header_Color"]);
             StyleSample(sample.Sheets[0].Cells[0, 1], style["style1"], style["size"], style["Style_Bold"], style["table_header_color"]);
         }
         SheetView columns = ResetGrid(Fpgrid, cblcolumnorder0.Items.Cast<ListItem>().Select(i => i.Text.Trim()).ToArray());

@@ -465,8 +465,6 @@ public partial class Default6 : System.Web.UI.Page
 
     protected void btnAdd_Click(object sender, EventArgs e)
     {
-        ClearEntry();
-        ShowEntry();
         if (staffdiciplinecode.SelectedIndex > 0)
         {
             Button.Enabled = false;
@@ -482,6 +480,7 @@ public partial class Default6 : System.Web.UI.Page
         SqlCommand cmd = con.CreateCommand();
         try
         {
+            con.Open();
             cmd.CommandText = "insert into Print_Stuffincharge( Stuff_Code, Description, Collegecode, ModeratorClosed, ModeratorClosedDate)" + " " + "values(@staffCode,@description,@collegeCode,'1',@closedDate)";
             cmd.Parameters.AddWithValue("@staffCode", ddlstaff.SelectedValue);
             cmd.Parameters.AddWithValue("@description", ddlstaff.SelectedItem.Text);

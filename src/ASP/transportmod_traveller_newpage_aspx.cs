@@ -880,7 +880,7 @@ namespace ASP
             button.Font.Bold = true;
             button.Font.Names = new string[] { "Book Antiqua" };
             button.Font.Size = FontUnit.Medium;
-            button.Click += new EventHandler(btnAdd_Click);
+            button.Click += new EventHandler(btnAddTraveller_Click);
             return button;
         }
 
@@ -982,6 +982,7 @@ namespace ASP
             AddCaption(divstaffdisciCode, "Staff");
             ddlstaff = new DropDownList { ID = "ddlstaff" };
             divstaffdisciCode.Controls.Add(ddlstaff);
+            divstaffdisciCode.Controls.Add(BuildSettingsButton("btnAddStaff", "Add", btnAdd_Click));
             box.Controls.Add(divstaffdisciCode);
             FpBus = new FarPoint.Web.Spread.FpSpread { ID = "FpBus", Visible = false };
             FpBus.Sheets.Add(new FarPoint.Web.Spread.SheetView { SheetName = "Sheet1" });

@@ -106,11 +106,13 @@ namespace TransportMod.Tests
         {
             Allot("A7-R", 1);
             SiteFixture.Sql("delete from header_setting; insert into header_setting (HeaderName, University_Code) values ('Old', '13');"
-                + "insert into collinfo select '13', 'Engineering College' where not exists (select 1 from collinfo where college_code = '13')");
+                + "insert into collinfo select '13', 'Engineering College' where not exists (select 1 from collinfo where college_code = '13');"
+                + "delete from Print_Master_Setting; insert into Print_Master_Setting (Company_Code, Caption, tag, Header_Color) values ('13', 'Route', 'Route', 'Red')");
             Browser browser = Go("A7-R");
             browser.Post(browser.Name("lb_header"));
             browser.Post(browser.Name("Button"), browser.Name("txt_Headname"), "A7 Header");
             Assert.Equal("A7 Header", SiteFixture.Scalar("select HeaderName from header_setting where University_Code = '13'"));
+            Assert.Equal("Red", SiteFixture.Scalar("select Header_Color from Print_Master_Setting where Caption = 'Route'"));
             Assert.Equal(10L, SiteFixture.Scalar("select count(*) from Print_Master_Setting where Company_Code = '13' and Caption <> ''"));
 
             browser.Post(browser.Name("ddlRoute"), browser.Name("ddlRoute"), "A7-R");

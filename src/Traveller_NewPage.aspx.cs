@@ -141,7 +141,12 @@ public partial class Default6 : System.Web.UI.Page
     /// <summary>Runs a query with its parameters given as name, value, name, value...</summary>
     private static DataTable Query(string query, params object[] namesAndValues)
     {
-        DataSet result = new DAccess2().select_method(query, Parameters(namesAndValues), "Text");
+        return Query(query, Parameters(namesAndValues));
+    }
+
+    private static DataTable Query(string query, Hashtable parameters)
+    {
+        DataSet result = new DAccess2().select_method(query, parameters, "Text");
         return result.Tables.Count > 0 ? result.Tables[0] : new DataTable();
     }
 
@@ -811,8 +816,7 @@ public partial class Default6 : System.Web.UI.Page
             + In("a.College_Code", cblclg, parameters) + In("a.Route", cbl_routeview, parameters) + In("a.Vehicle_ID", cbl_vehicletype, parameters)
             + In("a.Boarding_Place", cbl_stage, parameters) + (rblateral.Checked ? "" : In("r.Batch_Year", chklstbatch, parameters) + In("d.Course_Name", chklstdegree, parameters)
             + In("r.course_id", chklstbranch, parameters)) + (rbregular.Checked ? "" : In("s.Desig_Name", chklststaff, parameters)) + " order by a.Route, a.Vehicle_ID, a.Seat_No";
-        DataSet result = da.select_method(query, parameters, "Text");
-        DataTable rows = result.Tables.Count > 0 ? result.Tables[0] : new DataTable();
+        DataTable rows = Query(query, parameters);
         bool found = rows.Rows.Count > 0;
         Fpload.Visible = lbl_pagecnt.Visible = lbl_totrecord.Visible = lb_header.Visible = lb_footer.Visible = found;
         lblrptname.Visible = txtexcelname.Visible = btn_excel.Visible = btnprintmaster.Visible = btndirectprint.Visible = found;

@@ -401,6 +401,9 @@ public partial class travellers : System.Web.UI.Page
                     }
                 }
             }
+            // With no route chosen, every route is taken, as every vehicle is with no vehicle chosen.
+            if (routeck == "")
+                routeck = "select Route from TransportRouteInfo";
 
             // The grid is built only when this lookup, keyed on the page-count list's text,
             // returns at least one row. Otherwise the grid and export controls stay hidden.
@@ -454,7 +457,7 @@ public partial class travellers : System.Web.UI.Page
 
                     FpSpread1.Width = 500;
                     FpSpread1.Height = 350;
-                    FpSpread1.Sheets[0].ColumnCount = 9;
+                    FpSpread1.Sheets[0].ColumnCount = 13;
                     // Rows are cleared here and then added one at a time below, so RowCount - 1 is
                     // always the row just added.
                     FpSpread1.Sheets[0].RowCount = 0;
@@ -617,7 +620,8 @@ public partial class travellers : System.Web.UI.Page
                 strlength = str.Length / 2;
                 strresult = str.Substring(0, strlength);
                 intex = strresult.LastIndexOf("at");
-                strsub = strresult.Substring(0, intex);
+                if (intex > 0)
+                    strsub = strresult.Substring(0, intex);
                 if (intex <= 0)
                 {
                     strsub = strresult.Substring(0, strlength - 5);
@@ -626,7 +630,7 @@ public partial class travellers : System.Web.UI.Page
                 strresult = str.Substring(strlength);
             }
             lblerror1.Text = strsub;
-            lblerror.Visible = true;
+            lblerror1.Visible = true;
             lblerror1.Text = strresult;
         }
     }

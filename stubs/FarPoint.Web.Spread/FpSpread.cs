@@ -236,6 +236,7 @@ namespace FarPoint.Web.Spread
 
         public SheetView()
         {
+            columns.Count = () => ColumnCount;
             ColumnHeader = new ColumnHeader();
             RowHeader = new RowHeader();
             SheetCorner = new SheetCorner();
@@ -378,14 +379,20 @@ namespace FarPoint.Web.Spread
         }
     }
 
+    /// <summary>A sheet's columns: an index past its column count is out of range.</summary>
     public class Columns
     {
         private readonly Dictionary<int, Column> items = new Dictionary<int, Column>();
+
+        /// <summary>The sheet's column count; none for a column header's columns.</summary>
+        internal Func<int> Count;
 
         public Column this[int column]
         {
             get
             {
+                if (Count != null && (column < 0 || column >= Count()))
+                    throw new ArgumentOutOfRangeException("column");
                 Column item;
                 if (!items.TryGetValue(column, out item))
                     items[column] = item = new Column();

@@ -86,6 +86,11 @@ namespace TransportMod.Tests
             Assert.Equal(2, grid.Count);
             Assert.Equal("T3-W", grid[1][1]);
             Assert.Equal("T3-R-1", grid[1][3]);
+
+            browser.Post(browser.Name("btnMainGo"), route, null, vehicle, "on");
+            grid = browser.Grid("FpSpread1");
+            Assert.Equal(2, grid.Count);
+            Assert.Equal("T3-W", grid[1][1]);
         }
 
         [Fact]

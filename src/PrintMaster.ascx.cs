@@ -55,9 +55,9 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
         else if (ftype == "3")
             extn = ".3gp";
         else if (ftype == "audio/mp3")
-            extn = ".mp4";
+            extn = ".mp3";
         else if (ftype == "video/mp4")
-            extn = ".m4v";
+            extn = ".mp4";
         else if (ftype.Contains("audio/mp3"))
             extn = ".mp3";
         else if (ftype.Contains("video/mp4"))
@@ -142,16 +142,21 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
                     path.Append("/" + patha[3] + "/" + patha[4] + "/StudPhoto/");
                 }
             }
-            string imgpath = HttpContext.Current.Server.MapPath("~") + path;
+            else
+                return res;
+            // With the session's upload folder, data already holds the file's whole path in it.
+            string imgpath = string.IsNullOrEmpty(folderName) ? HttpContext.Current.Server.MapPath("~") + path : folderName;
             if (!Directory.Exists(imgpath))
                 Directory.CreateDirectory(imgpath);
-            res = imgpath + data;
+            res = string.IsNullOrEmpty(folderName) ? imgpath + data : data;
             if (!IsWithinFolder(res, imgpath))
                 throw new ArgumentException("Invalid file path.");
-            FileStream fs = new FileStream(res, FileMode.Create);
-            BinaryWriter bw = new BinaryWriter(fs);
-            bw.Write(Convert.FromBase64String(str.Replace("data:" + ftype + ";base64,", "")));
-            bw.Close();
+            using (FileStream fs = new FileStream(res, FileMode.Create))
+            {
+                BinaryWriter bw = new BinaryWriter(fs);
+                bw.Write(Convert.FromBase64String(str.Replace("data:" + ftype + ";base64,", "")));
+                bw.Close();
+            }
         }
         catch (Exception ex)
         {
@@ -216,7 +221,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
             }
 
             
-            if (HttpContext.Current.Session["Upload_path"] != null && !string.IsNullOrEmpty(ActualFileName) && string.IsNullOrEmpty(HttpContext.Current.Session["Upload_path"].ToString()))
+            if (HttpContext.Current.Session["Upload_path"] != null && !string.IsNullOrEmpty(ActualFileName) && !string.IsNullOrEmpty(HttpContext.Current.Session["Upload_path"].ToString()))
             {
                 string[] extension = ActualFileName.Split(new char[] { '.' });
 

@@ -1047,7 +1047,7 @@ public partial class Default6 : System.Web.UI.Page
         return Usercontrols_PrintMaster.GetUPLOADMODE();
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string SaveFile(string str, string fname, string div, string val, string ftype, string dt, string deptid, string filename)
     {
         return Usercontrols_PrintMaster.SaveFile(str, fname, div, val, ftype, dt, deptid, filename);

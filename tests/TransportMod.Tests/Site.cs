@@ -93,11 +93,13 @@ namespace TransportMod.Tests
         public string Html { get; private set; }
         public HttpResponseMessage Response { get; private set; }
 
-        public Browser(string path)
+        public HttpClient Client { get { return client; } }
+
+        public Browser(string path, string uploadPath = "")
         {
             Send(HttpMethod.Post, "/SignIn.axd", new Dictionary<string, string>
             {
-                { "collegecode", "13" }, { "usercode", "1" }, { "InternalUser", "" }, { "group_code", "5;7" }, { "ReturnUrl", path },
+                { "collegecode", "13" }, { "usercode", "1" }, { "InternalUser", "" }, { "group_code", "5;7" }, { "Upload_path", uploadPath }, { "ReturnUrl", path },
             });
             Assert.Equal(HttpStatusCode.OK, Response.StatusCode);
         }

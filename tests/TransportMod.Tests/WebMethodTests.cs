@@ -12,16 +12,14 @@ namespace TransportMod.Tests
     [Collection("Site")]
     public class WebMethodTests
     {
-        private static string Call(string method, string json)
+        /// <summary>Calls the page method, in the signed-in session of the client given, or in none.</summary>
+        private static string Call(string method, string json, HttpClient client = null)
         {
-            using (HttpClient client = new HttpClient())
-            {
-                HttpResponseMessage response = client.PostAsync(SiteFixture.BaseUrl + "/TransportMod/Traveller_NewPage.aspx/" + method,
-                    new StringContent(json, Encoding.UTF8, "application/json")).Result;
-                string body = response.Content.ReadAsStringAsync().Result;
-                Assert.True(response.IsSuccessStatusCode, body);
-                return body;
-            }
+            HttpResponseMessage response = (client ?? new HttpClient()).PostAsync(SiteFixture.BaseUrl + "/TransportMod/Traveller_NewPage.aspx/" + method,
+                new StringContent(json, Encoding.UTF8, "application/json")).Result;
+            string body = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, body);
+            return body;
         }
 
         private static string Setting(string key)
@@ -43,11 +41,11 @@ namespace TransportMod.Tests
             Assert.Equal(JsonList(Setting("UPLOAD_MODE")), Call("GetUPLOADMODE", "{}"));
         }
 
-        private static string SaveFile(string appNo)
+        private static string SaveFile(string appNo, HttpClient client = null)
         {
             string body = Call("SaveFile", "{\"str\":\"data:image/jpeg;base64,aGVsbG8=\",\"fname\":\"x\",\"div\":\"\",\"val\":\"" + appNo
-                + "\",\"ftype\":\"image/jpeg\",\"dt\":\"2026-12-13\",\"deptid\":\"7\",\"filename\":\"photo.jpg\"}");
-            return Regex.Match(body, "\\{\"d\":\"(.*)\"\\}").Groups[1].Value;
+                + "\",\"ftype\":\"image/jpeg\",\"dt\":\"2026-12-13\",\"deptid\":\"7\",\"filename\":\"photo.jpg\"}", client);
+            return Regex.Unescape(Regex.Match(body, "\\{\"d\":\"(.*)\"\\}").Groups[1].Value);
         }
 
         [Fact]
@@ -61,6 +59,13 @@ namespace TransportMod.Tests
 
             path = SaveFile("../../W1-B");
             Assert.Equal(Path.Combine(SiteFixture.Root, "src/StudPhoto"), Path.GetDirectoryName(Path.GetFullPath(path)));
+
+            string upload = Path.Combine(Path.GetTempPath(), "W1-upload-" + Path.GetRandomFileName());
+            path = SaveFile("W1-C", new Browser("/travellers.aspx", upload).Client).Replace('\\', '/');
+            Assert.Equal(Path.Combine(upload, "W1-C/0/jpg"), Path.GetDirectoryName(Path.GetFullPath(path)));
+            Assert.Equal("hello", File.ReadAllText(path));
+            Assert.Equal(1L, SiteFixture.Scalar("select convert_file from StdPhoto where app_no = 'W1-C'"));
+            Directory.Delete(upload, true);
         }
     }
 }

@@ -61,6 +61,15 @@ public partial class Default6 : System.Web.UI.Page
         return Convert.ToString(value).Replace("'", "''");
     }
 
+    /// <summary>Tells the user, in the settings alert, that a save failed.</summary>
+    private void SettingsFailed(Exception ex)
+    {
+        lblalerterr.Text = ex.Message;
+        lblalerterr.Visible = true;
+        lblalerterr.ForeColor = Color.Red;
+        alertpopwindow.Visible = true;
+    }
+
     protected void btn_saveset_Click(object sender, EventArgs e)
     {
         string header = "";
@@ -166,7 +175,7 @@ public partial class Default6 : System.Web.UI.Page
             Session["StaffcodeSession"] = ddl_collegename.SelectedItem.Value.ToString();
             string update_head1 = "update header_setting set HeaderName='" + txt_Headname.Text.Replace("'", "''") + "' where University_Code ='" + Session["Collegecode"] + "'";
             int a = da.sudentboinsert(update_head1, "");
-            string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString()) + "',alignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
+            string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString()) + "',alignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
 
             int ar = da.sudentboinsert(update_txt2, "");
             string update_txt = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set Header_Color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name) + "',style='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].Font.Name) + "',size1='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", ""))) + "',style_bold1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold) + "',falignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString()) + "',alignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
@@ -197,8 +206,9 @@ public partial class Default6 : System.Web.UI.Page
 
                     int ar2 = da.sudentboinsert(update_txt1, "");
                 }
-                catch
+                catch (Exception ex)
                 {
+                    SettingsFailed(ex);
                 }
             }
 
@@ -240,7 +250,7 @@ public partial class Default6 : System.Web.UI.Page
                 if (fpData != null && fpData.Rows.Count > 0)
                 {
                     string insQry = string.Empty;
-                    string selectrouteno = "select * from  headermasterSettingsTransPort where ISNULL(issueType,'')='" + SqlLiteral(ddlIssueType.SelectedValue) + "' AND ISNULL(issueTypeno,'')='" + SqlLiteral(ddlIssueTypeNo.SelectedValue) + "' and ISNULL(routeNo,'')='" + SqlLiteral(ddlRoute.SelectedValue) + "' and (convert(date,frdate,103) between '" + Convert.ToDateTime(txt_Frommonth.Text).ToString("yyyy/MM/dd") + "' and '" + Convert.ToDateTime(txt_tomonth.Text).ToString("yyyy/MM/dd") + "' or convert(date,todate,103) between '" + Convert.ToDateTime(txt_Frommonth.Text).ToString("yyyy/MM/dd") + "' and '" + Convert.ToDateTime(txt_tomonth.Text).ToString("yyyy/MM/dd") + "')";
+                    string selectrouteno = "select * from  headermasterSettingsTransPort where ISNULL(issueType,'')='" + SqlLiteral(ddlIssueType.SelectedValue) + "' AND ISNULL(issueTypeno,'')='" + SqlLiteral(ddlIssueTypeNo.SelectedValue) + "' and ISNULL(routeNo,'')='" + SqlLiteral(ddlRoute.SelectedValue) + "' and (convert(date,frdate,103) between '" + Convert.ToDateTime(txt_Frommonth.Text).ToString("yyyy/MM/dd") + "' and '" + Convert.ToDateTime(txt_tomonth.Text).ToString("yyyy/MM/dd") + "' or convert(date,todate,103) between '" + Convert.ToDateTime(txt_Frommonth.Text).ToString("yyyy/MM/dd") + "' and '" + Convert.ToDateTime(txt_tomonth.Text).ToString("yyyy/MM/dd") + "' or '" + Convert.ToDateTime(txt_Frommonth.Text).ToString("yyyy/MM/dd") + "' between convert(date,frdate,103) and convert(date,todate,103))";
                     DataSet DsselectRouteno = da.select_method(selectrouteno, hat, "Text");
                     if (DsselectRouteno.Tables.Count == 0 || DsselectRouteno.Tables[0].Rows.Count == 0)
                     {
@@ -266,26 +276,26 @@ public partial class Default6 : System.Web.UI.Page
                                                 string outtime = FpBus.Sheets[0].Cells[i, 8].Text.ToString().Replace("'", "''");
                                                 string inqry = "INSERT INTO printmaster_setting_transportSettings(Hmasterfk,routeId,busno,intime,outtime)values('" + SqlLiteral(getsno) + "','" + SqlLiteral(routeid) + "','" + SqlLiteral(busno) + "','" + intime + "','" + outtime + "')";
                                                 int a1 = da.insert_method(inqry, hat, "Text");
-                                                if (i == FpBus.Sheets[0].Rows.Count - 1)
-                                                {
-                                                    Session["saveFpdetail"] = null;
-                                                    lblalerterr.Text = "Details Saved Successfully!";
-                                                    lblalerterr.Visible = true;
-                                                    lblalerterr.ForeColor = Color.Green;
-                                                    alertpopwindow.Visible = true;
-                                                    LoadBusDetails();
-                                                    LoadtypeVisibleReset(true);
-
-                                                    ddlIssueType.SelectedIndex = 0;
-                                                    ddlIssueTypeNo.Items.Clear();
-                                                    ddlRoute.Items.Clear();
-                                                    ddlPassType.Items.Clear();
-                                                    txt_Frommonth.Text = "";
-                                                    txt_tomonth.Text = "";
-                                                    FpBus.Visible = false;
-                                                }
                                             }
                                         }
+                                    }
+                                    if (i == FpBus.Sheets[0].Rows.Count - 1)
+                                    {
+                                        Session["saveFpdetail"] = null;
+                                        lblalerterr.Text = "Details Saved Successfully!";
+                                        lblalerterr.Visible = true;
+                                        lblalerterr.ForeColor = Color.Green;
+                                        alertpopwindow.Visible = true;
+                                        LoadBusDetails();
+                                        LoadtypeVisibleReset(true);
+
+                                        ddlIssueType.SelectedIndex = 0;
+                                        ddlIssueTypeNo.Items.Clear();
+                                        ddlRoute.Items.Clear();
+                                        ddlPassType.Items.Clear();
+                                        txt_Frommonth.Text = "";
+                                        txt_tomonth.Text = "";
+                                        FpBus.Visible = false;
                                     }
 
                                 }
@@ -414,7 +424,7 @@ public partial class Default6 : System.Web.UI.Page
                     Session["StaffcodeSession"] = ddl_collegename.SelectedItem.Value.ToString();
                     string update_head1 = "update header_setting set HeaderName='" + txt_Headname.Text.Replace("'", "''") + "' where University_Code ='" + Session["Collegecode"] + "'";
                     int a = da.sudentboinsert(update_head1, "");
-                    string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString()) + "',alignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
+                    string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString()) + "',alignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
 
                     int a1 = da.sudentboinsert(update_txt2, "");
                     string update_txt = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set Header_Color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name) + "',style='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].Font.Name) + "',size1='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", ""))) + "',style_bold1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold) + "',falignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString()) + "',alignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
@@ -443,15 +453,17 @@ public partial class Default6 : System.Web.UI.Page
                             " ('" + getCollegecode + "','" + HorizontalAlign + "','1','" + SqlLiteral(expn) + "','" + SqlLiteral(font_name) + "', '" + SqlLiteral(font_color) + "', '" + fsize + "', '" + font_bold + "', '" + VerticalAlign + "','" + SqlLiteral(table_className) + "')";
                             int ar2 = da.sudentboinsert(update_txt1, "");
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            SettingsFailed(ex);
                         }
                     }
                 }
             }
         }
-        catch
+        catch (Exception ex)
         {
+            SettingsFailed(ex);
         }
     }
 
@@ -490,7 +502,7 @@ public partial class Default6 : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-
+            SettingsFailed(ex);
         }
 
     }

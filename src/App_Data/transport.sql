@@ -17,8 +17,8 @@ create table header_setting (HeaderName text, University_Code text, Footer1 text
     Footer5 text);
 -- SQLite's column names ignore case, so style_bold and Style_Bold are one column here.
 create table Print_Master_Setting (Company_Code text, table_header_color text, style1 text, size text,
-    falignment text, alignment text, Header_Color text, style text, size1 text, style_bold1 text, Caption text, tag text,
-    Align text, Style_Name text, Style_Font text, Style_Size text, Style_Bold text, falign text, Print text);
+    falignment text, alignment text, falignment1 text, alignment1 text, Header_Color text, style text, size1 text,
+    style_bold1 text, Caption text, tag text, Align text, Style_Name text, Style_Font text, Style_Size text, Style_Bold text, falign text, Print text);
 create table headermasterSettingsTransPort (Sno integer primary key, issueType text, issueTypeno text, passType text,
     frdate text, todate text, serialnoStaff text, routeNo text);
 create table printmaster_setting_transportSettings (Hmasterfk text, routeId text, busno text, intime text, outtime text);

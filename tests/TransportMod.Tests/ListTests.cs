@@ -107,7 +107,8 @@ namespace TransportMod.Tests
             Allot("A7-R", 1);
             SiteFixture.Sql("delete from header_setting; insert into header_setting (HeaderName, University_Code) values ('Old', '13');"
                 + "insert into collinfo select '13', 'Engineering College' where not exists (select 1 from collinfo where college_code = '13');"
-                + "delete from Print_Master_Setting; insert into Print_Master_Setting (Company_Code, Caption, tag, Header_Color) values ('13', 'Route', 'Route', 'Red')");
+                + "delete from Print_Master_Setting; insert into Print_Master_Setting (Company_Code, Caption, tag, Header_Color) values ('13', 'Route', 'Route', 'Red');"
+                + "insert into TransportRouteInfo values ('A7-R', 'A7-R-W', 'Bus', 'TN', 'Stop', 900, '07:45', '08:45')");
             Browser browser = Go("A7-R");
             browser.Post(browser.Name("lb_header"));
             browser.Post(browser.Name("Button"), browser.Name("txt_Headname"), "A7 Header");
@@ -127,11 +128,31 @@ namespace TransportMod.Tests
             browser.Post(browser.Name("btnSave"), pass, "Transport Pass", browser.GridName("FpBus") + "$1$1", "on",
                 browser.Name("txt_Frommonth"), "15/02/2027", browser.Name("txt_tomonth"), "20/03/2027");
             Assert.Equal("Date already exists", browser.Label("lblalerterr"));
+            browser.Post(browser.Name("btnSave"), pass, "Transport Pass", browser.GridName("FpBus") + "$1$1", "on",
+                browser.Name("txt_Frommonth"), "10/02/2027", browser.Name("txt_tomonth"), "20/02/2027");
+            Assert.Equal("Date already exists", browser.Label("lblalerterr"));
 
             browser.Post(browser.Name("lb_footer"));
             browser.Post(browser.Name("btnsavefoot"), browser.Name("txtfoot0"), "A7 Principal");
             browser.Post(browser.Name("lb_footer"));
             Assert.Equal("A7 Principal", browser.Text("txtfoot0"));
+        }
+
+        [Fact]
+        public void A7_SettingsSavesThatFailSaySo()
+        {
+            Allot("A7f-R", 1);
+            SiteFixture.Sql("delete from collinfo; insert into Staff (Staff_Code, Staff_Name) values ('A7f-S', 'A7f Staff')");
+            Browser browser = Go("A7f-R");
+            browser.Post(browser.Name("lb_header"));
+            browser.Post(browser.Name("btnsetexit"));
+            Assert.Contains("Object reference", browser.Label("lblalerterr"));
+
+            browser.Post(browser.Name("btnpopalertclose"));
+            browser.Post(browser.Name("btnstaffupdate"));
+            browser.Post(browser.Name("btnAddStaff"), browser.Name("ddlstaff"), "A7f-S");
+            Assert.False(string.IsNullOrEmpty(browser.Label("lblalerterr")));
+            Assert.Equal(0L, SiteFixture.Scalar("select count(*) from Print_Stuffincharge"));
         }
     }
 }

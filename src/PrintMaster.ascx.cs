@@ -25,7 +25,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
         string[] getdbvalu = GlobalVariables.SERVER_NAME.Split(';');
         for (int getvalue = 0; getvalue < getdbvalu.Length; getvalue++)
         {
-            dbnames.Add(getdbvalu[getvalue]).ToString();
+            dbnames.Add(getdbvalu[getvalue]);
         }
 
         return (string[])dbnames.ToArray(typeof(string));
@@ -39,7 +39,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
         string[] getdbvalu = GlobalVariables.UPLOAD_MODE.Split(';');
         for (int getvalue = 0; getvalue < getdbvalu.Length; getvalue++)
         {
-            dbnames.Add(getdbvalu[getvalue]).ToString();
+            dbnames.Add(getdbvalu[getvalue]);
         }
 
         return (string[])dbnames.ToArray(typeof(string));
@@ -89,7 +89,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
         string CategoryPage = string.Empty;
         foreach (var pageCat in System.Enum.GetValues(typeof(CATEGORY_CODE)))
         {
-            if (pageCat.ToString().Contains(Convert.ToString(ftype.Trim())))
+            if (pageCat.ToString().Contains(ftype.Trim()))
             {
                 CategoryPage = pageCat.ToString();
                 break;
@@ -117,8 +117,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
             }
 
             int convert_file = data.Contains(@"\") ? 1 : 0;
-            string d1 = dt; 
-            string d11 = DateTime.Parse(d1).ToString("yyyy/MM/dd");
+            string d11 = DateTime.Parse(dt).ToString("yyyy/MM/dd");
             DravanoDataAccess.DAccess2 dAccess = new DravanoDataAccess.DAccess2();
             string addrow = "INSERT INTO StdPhoto(app_no,file_name,convert_file,PhotoFileRef,PhotoServerFolderPath,uploaded_Date,degree_code,AppFromName,AppFromView,AppFromCode) ";
             string addrowval = " VALUES ('" + SqlEscape(val) + "', '" + SqlEscape(data) + "', "+ convert_file +", '', '', '" + d11 + "','" + SqlEscape(deptid) + "'," + LoginDB + ",'" + category + "','" + CategoryPage + "')";
@@ -128,11 +127,10 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
             if (isval == 1)
             {
                 string[] patha;
-                patha = Convert.ToString(HttpContext.Current.Server.MapPath("~")).Split('\\');
+                patha = HttpContext.Current.Server.MapPath("~").Split('\\');
                 path.Append("StudPhoto");
                 string getpath = "select QualifyPhoto_Path from CO_MasterValues";
-                DravanoDataAccess.DAccess2 dAccess2= new DravanoDataAccess.DAccess2();
-                string path12 = dAccess2.GetFunction(getpath);
+                string path12 = dAccess.GetFunction(getpath);
                 if (path12 != "0")
                 {
                     path.Append(path12);
@@ -215,7 +213,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
                     string[] spapp_NO = appno.Split('/');
                     for (int pln = 0; pln < spapp_NO.Length; pln++)
                     {
-                        app_no = app_no + spapp_NO[pln].ToString();
+                        app_no = app_no + spapp_NO[pln];
                     }
                 }
             }
@@ -238,8 +236,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
                     string strMultiUploadmode = "select value from Master_Settings where settings = 'UPLOAD' and value=1";
 
 
-                    DataSet dsst = new DataSet();
-                    dsst = dAccess.select_method_wo_parameter(strMultiUploadmode, "Text");
+                    DataSet dsst = dAccess.select_method_wo_parameter(strMultiUploadmode, "Text");
                     if (dsst.Tables[0].Rows.Count > 0)
                     {
                         //Server Path Check start 
@@ -265,9 +262,8 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
 
                     string rightsqry = "select course_id,Batch_Year from Registration where App_No = '" + SqlEscape(app_no) + "'";
 
-                    DataSet dsVal = new DataSet();
                     DataTable dtFileStoragePath = new DataTable();
-                    dsVal = dAccess.select_method_wo_parameter(rightsqry, "Text");
+                    DataSet dsVal = dAccess.select_method_wo_parameter(rightsqry, "Text");
                     if (dsVal.Tables.Count > 0 && dsVal.Tables[0].Rows.Count > 0)
                     {
 

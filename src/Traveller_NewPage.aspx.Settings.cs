@@ -94,15 +94,15 @@ public partial class Default6 : System.Web.UI.Page
         sac.Columns.Add("Falignment");
         sac.Columns.Add("Ffalignment");
         dr = sac.NewRow();
-        dr["HColor"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].ForeColor.Name);
-        dr["HName"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Font.Name);
+        dr["HColor"] = FpSpread1.Sheets[0].Cells[0, 0].ForeColor.Name;
+        dr["HName"] = FpSpread1.Sheets[0].Cells[0, 0].Font.Name;
         dr["HSize"] = Convert.ToString(Convert.ToInt16(FpSpread1.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", "")));
         dr["HStyle"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Font.Bold);
         dr["Halignment"] = FpSpread1.Sheets[0].Cells[0, 0].HorizontalAlign.ToString();
         dr["Hfalignment"] = FpSpread1.Sheets[0].Cells[0, 0].VerticalAlign.ToString();
 
-        dr["FColor"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 1].ForeColor.Name);
-        dr["FName"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 1].Font.Name);
+        dr["FColor"] = FpSpread1.Sheets[0].Cells[0, 1].ForeColor.Name;
+        dr["FName"] = FpSpread1.Sheets[0].Cells[0, 1].Font.Name;
         dr["FSize"] = Convert.ToString(Convert.ToInt16(FpSpread1.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", "")));
         dr["FStyle"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 1].Font.Bold);
         dr["Falignment"] = FpSpread1.Sheets[0].Cells[0, 1].HorizontalAlign.ToString();
@@ -124,14 +124,14 @@ public partial class Default6 : System.Web.UI.Page
         acc.Columns.Add("Falignment");
         acc.Columns.Add("Ffalignment");
         dr1 = acc.NewRow();
-        dr1["HColor"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name);
-        dr1["HName"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Name);
+        dr1["HColor"] = FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name;
+        dr1["HName"] = FpSpread2.Sheets[0].Cells[0, 0].Font.Name;
         dr1["HSize"] = Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", "")));
         dr1["HStyle"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold);
         dr1["Halignment"] = FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString();
         dr1["Hfalignment"] = FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString();
-        dr1["FColor"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name);
-        dr1["FName"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Name);
+        dr1["FColor"] = FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name;
+        dr1["FName"] = FpSpread2.Sheets[0].Cells[0, 1].Font.Name;
         dr1["FSize"] = Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", "")));
         dr1["FStyle"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold);
         dr1["Falignment"] = FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString();
@@ -144,27 +144,27 @@ public partial class Default6 : System.Web.UI.Page
         {
             if (set == 0)
             {
-                header1 = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Text);
-                footer1 = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Text);
+                header1 = FpSpread2.Sheets[0].Cells[0, 0].Text;
+                footer1 = FpSpread2.Sheets[0].Cells[0, 0].Text;
                 staffset = acc.Rows[0];
             }
             else
             {
-                header1 = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Text);
-                footer1 = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Text);
+                header1 = FpSpread1.Sheets[0].Cells[0, 0].Text;
+                footer1 = FpSpread1.Sheets[0].Cells[0, 0].Text;
                 staffset = sac.Rows[0];
             }
 
             double fsizeh = 0;
-            double Càp = math.MathExtension.mobilenumbercapturecal(header);
+            double cap = math.MathExtension.mobilenumbercapturecal(header);
             double cap1h = 0;
             if ((pnl.Controls.Count - 1) <= 5)
             {
-                fsizeh = Càp / 2;
+                fsizeh = cap / 2;
             }
             else
             {
-                cap1h = Càp + pnl.Controls.Count;
+                cap1h = cap + pnl.Controls.Count;
                 fsizeh = cap1h / pnl.Controls.Count;
             }
             double sizecre = math.MathExtension.capitaltextsizecal(fsizeh);
@@ -172,20 +172,20 @@ public partial class Default6 : System.Web.UI.Page
             ds.Clear();
             ds = da.select_method("select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "'", hat, "Text");
             size++;
-            Session["StaffcodeSession"] = ddl_collegename.SelectedItem.Value.ToString();
+            Session["StaffcodeSession"] = ddl_collegename.SelectedItem.Value;
             string update_head1 = "update header_setting set HeaderName='" + txt_Headname.Text.Replace("'", "''") + "' where University_Code ='" + Session["Collegecode"] + "'";
             int a = da.sudentboinsert(update_head1, "");
-            string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString()) + "',alignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
+            string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment1='" + FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString() + "',alignment1='" + FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString() + "' where company_Code='" + getCollegecode + "'";
 
             int ar = da.sudentboinsert(update_txt2, "");
-            string update_txt = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set Header_Color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name) + "',style='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].Font.Name) + "',size1='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", ""))) + "',style_bold1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold) + "',falignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString()) + "',alignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
+            string update_txt = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set Header_Color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name) + "',style='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].Font.Name) + "',size1='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", ""))) + "',style_bold1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold) + "',falignment='" + FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString() + "',alignment='" + FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString() + "' where company_Code='" + getCollegecode + "'";
 
             int ar1 = da.sudentboinsert(update_txt, "");
 
 
             for (int col = 0; col < Fpgrid.Sheets[0].ColumnCount; col++)
             {
-                string expn = Convert.ToString(Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Text);
+                string expn = Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Text;
                 string table_className = Convert.ToString(Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Tag);
 
 
@@ -193,7 +193,6 @@ public partial class Default6 : System.Web.UI.Page
                 try
                 {
                     FarPoint.Web.Spread.StyleInfo st = Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Font.GetStyle();
-                    st = Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Font.GetStyle();
                     int fsize = Convert.ToInt32(st.Font.Size.Point);
                     fsize++;
 
@@ -217,7 +216,7 @@ public partial class Default6 : System.Web.UI.Page
         string reportname = "transportheadset";
         if (reportname != null && reportname.Trim() != "")
         {
-            string url = "../Reports/print.aspx?reportname=" + reportname + "";
+            string url = "../Reports/print.aspx?reportname=" + reportname;
             string sb = "<script language='javascript'>javascript:window.open('" + url + "',target = '_blank');</script>";
             //for opening new webpage
             if (!ClientScript.IsStartupScriptRegistered("print"))
@@ -244,7 +243,7 @@ public partial class Default6 : System.Web.UI.Page
                     alertpopwindow.Visible = true;
                 }
             }
-            else if (txt_Frommonth.Text != "" && txt_tomonth.Text != "" && FpBus.Sheets[0].Rows.Count > 0 && FpBus.Sheets[0].Rows.Count > 0 && Session["saveFpdetail"] != null)
+            else if (txt_Frommonth.Text != "" && txt_tomonth.Text != "" && FpBus.Sheets[0].Rows.Count > 0 && Session["saveFpdetail"] != null)
             {
                 DataTable fpData = (DataTable)Session["saveFpdetail"];
                 if (fpData != null && fpData.Rows.Count > 0)
@@ -269,11 +268,11 @@ public partial class Default6 : System.Web.UI.Page
                                         string busno = Convert.ToString(FpBus.Sheets[0].Cells[i, 2].Note);
                                         if (busno != null)
                                         {
-                                            string routeid = Convert.ToString(FpBus.Sheets[0].Cells[i, 3].Tag.ToString());
+                                            string routeid = FpBus.Sheets[0].Cells[i, 3].Tag.ToString();
                                             if (routeid != null)
                                             {
-                                                string intime = FpBus.Sheets[0].Cells[i, 7].Text.ToString().Replace("'", "''");
-                                                string outtime = FpBus.Sheets[0].Cells[i, 8].Text.ToString().Replace("'", "''");
+                                                string intime = FpBus.Sheets[0].Cells[i, 7].Text.Replace("'", "''");
+                                                string outtime = FpBus.Sheets[0].Cells[i, 8].Text.Replace("'", "''");
                                                 string inqry = "INSERT INTO printmaster_setting_transportSettings(Hmasterfk,routeId,busno,intime,outtime)values('" + SqlLiteral(getsno) + "','" + SqlLiteral(routeid) + "','" + SqlLiteral(busno) + "','" + intime + "','" + outtime + "')";
                                                 int a1 = da.insert_method(inqry, hat, "Text");
                                             }
@@ -349,14 +348,14 @@ public partial class Default6 : System.Web.UI.Page
                 sac.Columns.Add("Falignment");
                 sac.Columns.Add("Ffalignment");
                 dr = sac.NewRow();
-                dr["HColor"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].ForeColor.Name);
-                dr["HName"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Font.Name);
+                dr["HColor"] = FpSpread1.Sheets[0].Cells[0, 0].ForeColor.Name;
+                dr["HName"] = FpSpread1.Sheets[0].Cells[0, 0].Font.Name;
                 dr["HSize"] = Convert.ToString(Convert.ToInt16(FpSpread1.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", "")));
                 dr["HStyle"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Font.Bold);
                 dr["Halignment"] = FpSpread1.Sheets[0].Cells[0, 0].HorizontalAlign.ToString();
                 dr["Hfalignment"] = FpSpread1.Sheets[0].Cells[0, 0].VerticalAlign.ToString();
-                dr["FColor"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 1].ForeColor.Name);
-                dr["FName"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 1].Font.Name);
+                dr["FColor"] = FpSpread1.Sheets[0].Cells[0, 1].ForeColor.Name;
+                dr["FName"] = FpSpread1.Sheets[0].Cells[0, 1].Font.Name;
                 dr["FSize"] = Convert.ToString(Convert.ToInt16(FpSpread1.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", "")));
                 dr["FStyle"] = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 1].Font.Bold);
                 dr["Falignment"] = FpSpread1.Sheets[0].Cells[0, 1].HorizontalAlign.ToString();
@@ -378,14 +377,14 @@ public partial class Default6 : System.Web.UI.Page
                 acc.Columns.Add("Falignment");
                 acc.Columns.Add("Ffalignment");
                 dr1 = acc.NewRow();
-                dr1["HColor"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name);
-                dr1["HName"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Name);
+                dr1["HColor"] = FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name;
+                dr1["HName"] = FpSpread2.Sheets[0].Cells[0, 0].Font.Name;
                 dr1["HSize"] = Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", "")));
                 dr1["HStyle"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold);
                 dr1["Halignment"] = FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString();
                 dr1["Hfalignment"] = FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString();
-                dr1["FColor"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name);
-                dr1["FName"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Name);
+                dr1["FColor"] = FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name;
+                dr1["FName"] = FpSpread2.Sheets[0].Cells[0, 1].Font.Name;
                 dr1["FSize"] = Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", "")));
                 dr1["FStyle"] = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold);
                 dr1["Falignment"] = FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString();
@@ -398,49 +397,48 @@ public partial class Default6 : System.Web.UI.Page
                 {
                     if (set == 0)
                     {
-                        header = Convert.ToString(FpSpread1.Sheets[0].Cells[0, 0].Text);
+                        header = FpSpread1.Sheets[0].Cells[0, 0].Text;
                         staffset = sac.Rows[0];
                     }
                     else
                     {
-                        header = Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Text);
+                        header = FpSpread2.Sheets[0].Cells[0, 0].Text;
                         staffset = acc.Rows[0];
                     }
 
                     double fsizeh = 0;
-                    double Càp = math.MathExtension.mobilenumbercapturecal(header);
+                    double cap = math.MathExtension.mobilenumbercapturecal(header);
                     double cap1h = 0;
                     if ((pnl.Controls.Count - 1) <= 5)
                     {
-                        fsizeh = Càp / 2;
+                        fsizeh = cap / 2;
                     }
                     else
                     {
-                        cap1h = Càp + pnl.Controls.Count;
+                        cap1h = cap + pnl.Controls.Count;
                         fsizeh = cap1h / pnl.Controls.Count;
                     }
                     double sizecre = math.MathExtension.capitaltextsizecal(fsizeh);
 
-                    Session["StaffcodeSession"] = ddl_collegename.SelectedItem.Value.ToString();
+                    Session["StaffcodeSession"] = ddl_collegename.SelectedItem.Value;
                     string update_head1 = "update header_setting set HeaderName='" + txt_Headname.Text.Replace("'", "''") + "' where University_Code ='" + Session["Collegecode"] + "'";
                     int a = da.sudentboinsert(update_head1, "");
-                    string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString()) + "',alignment1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
+                    string update_txt2 = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set table_header_color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].ForeColor.Name) + "',style1='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 1].Font.Name) + "',size='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 1].Font.Size.ToString().Replace("pt", ""))) + "',style_bold='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 1].Font.Bold) + "',falignment1='" + FpSpread2.Sheets[0].Cells[0, 1].VerticalAlign.ToString() + "',alignment1='" + FpSpread2.Sheets[0].Cells[0, 1].HorizontalAlign.ToString() + "' where company_Code='" + getCollegecode + "'";
 
                     int a1 = da.sudentboinsert(update_txt2, "");
-                    string update_txt = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set Header_Color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name) + "',style='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].Font.Name) + "',size1='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", ""))) + "',style_bold1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold) + "',falignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString()) + "',alignment='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString()) + "' where company_Code='" + getCollegecode + "'";
+                    string update_txt = "if exists(select * from Print_Master_Setting where company_Code ='" + Convert.ToString(Session["Collegecode"]) + "') Update Print_Master_Setting set Header_Color='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].ForeColor.Name) + "',style='" + SqlLiteral(FpSpread2.Sheets[0].Cells[0, 0].Font.Name) + "',size1='" + Convert.ToString(Convert.ToInt16(FpSpread2.Sheets[0].Cells[0, 0].Font.Size.ToString().Replace("pt", ""))) + "',style_bold1='" + Convert.ToString(FpSpread2.Sheets[0].Cells[0, 0].Font.Bold) + "',falignment='" + FpSpread2.Sheets[0].Cells[0, 0].VerticalAlign.ToString() + "',alignment='" + FpSpread2.Sheets[0].Cells[0, 0].HorizontalAlign.ToString() + "' where company_Code='" + getCollegecode + "'";
 
                     int ar = da.sudentboinsert(update_txt, "");
 
 
                     for (int col = 0; col < Fpgrid.Sheets[0].ColumnCount; col++)
                     {
-                        string expn = Convert.ToString(Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Text);
+                        string expn = Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Text;
                         string table_className = Convert.ToString(Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Tag);
                         int splogin = 0;
                         try
                         {
                             FarPoint.Web.Spread.StyleInfo st = Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Font.GetStyle();
-                            st = Fpgrid.Sheets[0].ColumnHeader.Cells[0, col].Font.GetStyle();
                             int fsize = Convert.ToInt32(st.Font.Size.Point);
                             fsize++;
 
@@ -488,7 +486,7 @@ public partial class Default6 : System.Web.UI.Page
             Button.Enabled = true;
             btnsetexit.Enabled = true;
         }
-        string currentdate = DateTime.Now.ToString(("yyyy/MM/dd"));
+        string currentdate = DateTime.Now.ToString("yyyy/MM/dd");
         SqlCommand cmd = con.CreateCommand();
         try
         {

@@ -1028,7 +1028,7 @@ public partial class Default6 : System.Web.UI.Page
             string[] getdbvalu = GlobalVariables.SERVER_NAME.Split(';');
             for (int getvalue = 0; getvalue < getdbvalu.Length; getvalue++)
             {
-                dbnames.Add(getdbvalu[getvalue]).ToString();
+                dbnames.Add(getdbvalu[getvalue]);
             }
         }
         return (string[])dbnames.ToArray(typeof(string));

@@ -51,7 +51,7 @@ public partial class travellers : System.Web.UI.Page
                 // A group code holding several entries keeps only the part before the first
                 // semicolon, so "5;7" becomes "5".
                 string[] group_semi = group_user.Split(';');
-                group_user = group_semi[0].ToString();
+                group_user = group_semi[0];
             }
             hide();
             Buildvalue();
@@ -309,7 +309,7 @@ public partial class travellers : System.Web.UI.Page
         {
             if (vehiclechecklist.Items[i].Selected == true)
             {
-                string value = "" + vehiclechecklist.Items[i].Value + "";
+                string value = vehiclechecklist.Items[i].Value;
                 if (isonumber == "")
                 {
                     isonumber = value;
@@ -324,7 +324,7 @@ public partial class travellers : System.Web.UI.Page
         {
             if (checkrolist.Items[i].Selected == true)
             {
-                string value = "" + checkrolist.Items[i].Value + "";
+                string value = checkrolist.Items[i].Value;
                 if (isonumber == "")
                 {
                     isonumber = value;
@@ -463,7 +463,7 @@ public partial class travellers : System.Web.UI.Page
                     FpSpread1.Sheets[0].RowCount = 0;
 
 
-                    FpSpread1.Sheets[0].SheetCorner.ColumnCount = 00;
+                    FpSpread1.Sheets[0].SheetCorner.ColumnCount = 0;
                     FpSpread1.Sheets[0].Columns[0].Locked = true;
                     // The grid is kept hidden while it is being filled and is shown again once
                     // paging is set.
@@ -571,7 +571,7 @@ public partial class travellers : System.Web.UI.Page
     /// </summary>
     public DataSet insedetail(string instcode)
     {
-        string instqry = "select * from collinfo where college_code='" + Convert.ToString(instcode).Replace("'", "''") + "'";
+        string instqry = "select * from collinfo where college_code='" + instcode.Replace("'", "''") + "'";
         dsInstu.Clear();
         dsInstu.Dispose();
 
@@ -589,7 +589,7 @@ public partial class travellers : System.Web.UI.Page
             string result1 = "Report Name:" + lblrptname.Text + "@Vehicle ID:" + vehiclechecklist.Text + "@" + "@Route:" + checkrolist.Text + "@";
 
 
-            result = "Report Name:" + lblrptname.Text + '\r' + "Vehicle ID:" + vehiclechecklist.Text + "\r\n" + "Route:" + checkrolist.Text + "";
+            result = "Report Name:" + lblrptname.Text + '\r' + "Vehicle ID:" + vehiclechecklist.Text + "\r\n" + "Route:" + checkrolist.Text;
 
 
 

@@ -290,12 +290,11 @@ namespace ASP {
         private FarPoint.Web.Spread.FpSpread __BuildControlFpSpread3() {
             FarPoint.Web.Spread.FpSpread spread = new FarPoint.Web.Spread.FpSpread();
             FpSpread3 = spread;
-            WebControl spreadControl = spread;
-            spreadControl.ApplyStyleSheetSkin(this);
-            spreadControl.ID = "FpSpread3";
-            spreadControl.BorderColor = System.Drawing.Color.Black;
-            spreadControl.BorderStyle = BorderStyle.Solid;
-            spreadControl.BorderWidth = Unit.Pixel(0);
+            spread.ApplyStyleSheetSkin(this);
+            spread.ID = "FpSpread3";
+            spread.BorderColor = System.Drawing.Color.Black;
+            spread.BorderStyle = BorderStyle.Solid;
+            spread.BorderWidth = Unit.Pixel(0);
             SetMarkupAttribute(spread, "autopostback", "true");
             spread.ClientAutoCalculation = true;
             spread.ShowHeaderSelection = false;

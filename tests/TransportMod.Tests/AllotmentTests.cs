@@ -10,7 +10,7 @@ namespace TransportMod.Tests
         private const string Page = "/TransportMod/Traveller_NewPage.aspx";
 
         [Fact]
-        public void A1_OpenShowsThePageInTheMasterWithItsFilterListsFilled()
+        public void OpenShowsThePageInTheMasterWithItsFilterListsFilled()
         {
             SiteFixture.Sql("insert into collinfo values ('A1', 'A1 College'); insert into TransportRouteInfo (Route, RouteVehicle, Stage_Name) values ('A1-R', 'A1-V', 'A1 Stop');"
                 + "insert into Vehicle_Details (Vehicle_ID) values ('A1-V'); insert into Staff (Staff_Code, Desig_Name) values ('A1-S', 'A1 Driver');");
@@ -25,7 +25,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A2_RouteSelectAllAndSummary()
+        public void RouteSelectAllAndSummary()
         {
             SiteFixture.Sql("insert into TransportRouteInfo (Route) values ('A2-R'), ('A2-S')");
             Browser browser = new Browser(Page);
@@ -40,7 +40,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A2_SummaryShowsOneItemsTextNoneAsSelectAndUntickingSelectAllClearsAll()
+        public void SummaryShowsOneItemsTextNoneAsSelectAndUntickingSelectAllClearsAll()
         {
             SiteFixture.Sql("insert into Degree (Degree_Code, Course_Name, Dept_Name) values (901, 'A2 Course', 'A2 Branch'), (902, 'A2 Course', 'A2 Other')");
             Browser browser = new Browser(Page);

@@ -44,7 +44,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A4_AllotAStudentAndSaveIt()
+        public void AllotAStudentAndSaveIt()
         {
             Seed("A4");
             Browser browser = Entry("A4");
@@ -56,7 +56,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A4_SeatTakenOrPastTheCapacityIsRefused()
+        public void SeatTakenOrPastTheCapacityIsRefused()
         {
             Seed("A4s");
             SiteFixture.Sql("insert into Traveller_Allotment (Roll_No, Vehicle_ID, Seat_No, Cancelled) values ('other', 'A4s-V', 7, 0)");
@@ -70,7 +70,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A4_SaveWithAnEmptyFieldAlertsAndStoresNothing()
+        public void SaveWithAnEmptyFieldAlertsAndStoresNothing()
         {
             Seed("A4e");
             Browser browser = Entry("A4e");
@@ -102,7 +102,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A5_DeleteAnAllotmentAfterConfirming()
+        public void DeleteAnAllotmentAfterConfirming()
         {
             Browser browser = OpenSaved("A5d");
             browser.Post(browser.Name("Btn_Delete"));
@@ -113,7 +113,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A5_CancelAnAllotmentAfterConfirming()
+        public void CancelAnAllotmentAfterConfirming()
         {
             Browser browser = OpenSaved("A5c");
             browser.Post(browser.Name("btnCancel"));

@@ -25,7 +25,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A3_GoListsTheRoutesAllotmentsInTheTickedColumnOrder()
+        public void GoListsTheRoutesAllotmentsInTheTickedColumnOrder()
         {
             Allot("A3-R", 2);
             Allot("A3-S", 1);
@@ -57,7 +57,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A3_GoWithNoAllotmentShowsTheReasonAndNoList()
+        public void GoWithNoAllotmentShowsTheReasonAndNoList()
         {
             SiteFixture.Sql("insert into TransportRouteInfo (Route) values ('A3-None')");
             Browser browser = Go("A3-None");
@@ -66,7 +66,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A3_PagingStaysWithinThePages()
+        public void PagingStaysWithinThePages()
         {
             Allot("A3p-R", 12);
             Browser browser = Go("A3p-R");
@@ -83,7 +83,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A6_ExcelPrintAndDirectPrintGiveTheList()
+        public void ExcelPrintAndDirectPrintGiveTheList()
         {
             Allot("A6-R", 2);
             SiteFixture.Sql("delete from header_setting; insert into header_setting (HeaderName, University_Code, Footer1) values ('A6 College', '13', 'A6 Principal')");
@@ -102,7 +102,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A7_HeaderFooterAndTransportPassSettingsAreStored()
+        public void HeaderFooterAndTransportPassSettingsAreStored()
         {
             Allot("A7-R", 1);
             SiteFixture.Sql("delete from header_setting; insert into header_setting (HeaderName, University_Code) values ('Old', '13');"
@@ -139,7 +139,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void A7_SettingsSavesThatFailSaySo()
+        public void SettingsSavesThatFailSaySo()
         {
             Allot("A7f-R", 1);
             SiteFixture.Sql("delete from collinfo; insert into Staff (Staff_Code, Staff_Name) values ('A7f-S', 'A7f Staff')");

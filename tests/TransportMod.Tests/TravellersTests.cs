@@ -22,7 +22,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T1_OpenFillsVehicleAndRouteListsAndShowsThePageCount()
+        public void OpenFillsVehicleAndRouteListsAndShowsThePageCount()
         {
             Route("T1-R", "T1-V", 1);
             Browser browser = Open();
@@ -33,7 +33,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T2_VehicleSelectAllAndSummary()
+        public void VehicleSelectAllAndSummary()
         {
             Route("T2-R", "T2-V", 1);
             Route("T2-R", "T2-W", 1);
@@ -51,7 +51,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T2_RouteSummaryCountsSeveralAndTicksSelectAllWhenAllAreChosen()
+        public void RouteSummaryCountsSeveralAndTicksSelectAllWhenAllAreChosen()
         {
             Route("T2a-R", "T2a-V", 1);
             Route("T2b-R", "T2b-V", 1);
@@ -67,7 +67,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T3_GoListsTheChosenRoutesRowsWithAndWithoutVehicles()
+        public void GoListsTheChosenRoutesRowsWithAndWithoutVehicles()
         {
             SiteFixture.Sql("insert into coltext values ('1', 'x', '1')");
             Route("T3-R", "T3-V", 2);
@@ -94,7 +94,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T3_GoWithNoMatchingRowLeavesTheGridHidden()
+        public void GoWithNoMatchingRowLeavesTheGridHidden()
         {
             SiteFixture.Sql("insert into coltext values ('1', 'x', '1')");
             Route("T3e-R", "T3e-V", 1);
@@ -106,7 +106,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T4_PageCountSetsFifteenRowsAPageTimesTheValue()
+        public void PageCountSetsFifteenRowsAPageTimesTheValue()
         {
             SiteFixture.Sql("insert into coltext values ('1', 'x', '1')");
             Route("T4-R", "T4-V", 20);
@@ -119,7 +119,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void T5_ExportExcelSendsTheGridUnderItsHeaderLines()
+        public void ExportExcelSendsTheGridUnderItsHeaderLines()
         {
             SiteFixture.Sql("insert into coltext values ('1', 'x', '1')");
             Route("T5-R", "T5-V", 2);

@@ -34,7 +34,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void W1_GetColegeGetServerAndGetUploadModeSplitTheirSettings()
+        public void GetColegeGetServerAndGetUploadModeSplitTheirSettings()
         {
             Assert.Equal(JsonList(Setting("SERVER_NAME")), Call("GetColege", "{}"));
             Assert.Equal(JsonList(Setting("SERVER_NAME")), Call("GetServer", "{}"));
@@ -49,7 +49,7 @@ namespace TransportMod.Tests
         }
 
         [Fact]
-        public void W1_SaveFileWritesThePhotoUnderStudPhotoAndRecordsIt()
+        public void SaveFileWritesThePhotoUnderStudPhotoAndRecordsIt()
         {
             SiteFixture.Sql("delete from CO_MasterValues; insert into CO_MasterValues values ('/')");
             string path = SaveFile("W1-A");
